@@ -1,0 +1,6 @@
+#pragma warning disable 1591
+
+namespace DeviceAPI_Android
+{
+}
+#pragma warning restore 1591
