@@ -8,7 +8,7 @@ using Android.OS;
 
 using Android.Media;
 using Com.Dorvivex.Deviceapi;
-using Com.Dorvivex.Deviceapi.Interface;
+using Com.Dorvivex.Deviceapi.Interfaces;
 
 using System.Threading;
 

@@ -7,7 +7,7 @@ using Java.Interop.Vm;
 namespace Java.Lang
 {
 	[Register ("java/lang/Object", DoNotGenerateAcw = true)]
-	public class Object : IJavaObject
+	public class Object : IJavaObject, global::Java.Interop.IJavaPeerable
 	{
 		IntPtr handle;
 
@@ -111,4 +111,10 @@ namespace Java.Lang
 	{
 		public AbstractMethodError (string message) : base (message) { }
 	}
+}
+
+namespace Java.Interop
+{
+	/// <summary>What every managed object with a Java peer is; Java.Lang.Object implements it.</summary>
+	public interface IJavaPeerable : IDisposable { }
 }
