@@ -38,23 +38,44 @@ namespace Android.Runtime
 		public int ApiSince { get; set; }
 	}
 
-	/// <summary>One JNI argument: a primitive or an object handle.</summary>
+	/// <summary>One JNI argument: a primitive or an object handle (an unmanaged value, so that
+	/// arguments can be stackalloc'ed).</summary>
 	public struct JValue
 	{
-		internal object Value;
+		long bits;
+		double real;
+		char kind;
 
-		public JValue (bool value) { Value = value; }
-		public JValue (sbyte value) { Value = value; }
-		public JValue (char value) { Value = value; }
-		public JValue (short value) { Value = value; }
-		public JValue (int value) { Value = value; }
-		public JValue (long value) { Value = value; }
-		public JValue (float value) { Value = value; }
-		public JValue (double value) { Value = value; }
-		public JValue (IntPtr value) { Value = JavaVm.Deref (value); }
-		public JValue (IJavaObject value) { Value = value == null ? null : JavaVm.Deref (value.Handle); }
+		JValue (char kind, long bits, double real = 0) { this.kind = kind; this.bits = bits; this.real = real; }
+
+		public JValue (bool value) : this ('Z', value ? 1 : 0) { }
+		public JValue (sbyte value) : this ('B', value) { }
+		public JValue (char value) : this ('C', value) { }
+		public JValue (short value) : this ('S', value) { }
+		public JValue (int value) : this ('I', value) { }
+		public JValue (long value) : this ('J', value) { }
+		public JValue (float value) : this ('F', 0, value) { }
+		public JValue (double value) : this ('D', 0, value) { }
+		public JValue (IntPtr value) : this ('L', (long) value) { }
+		public JValue (IJavaObject value) : this ('L', value == null ? 0 : (long) value.Handle) { }
 
 		public static readonly JValue Zero = default;
+
+		/// <summary>The Java value it carries.</summary>
+		internal object Value => ToJava (kind, bits, real);
+
+		internal static object ToJava (char kind, long bits, double real) => kind switch {
+			'Z' => bits != 0,
+			'B' => (sbyte) bits,
+			'C' => (char) bits,
+			'S' => (short) bits,
+			'I' => (int) bits,
+			'J' => bits,
+			'F' => (float) real,
+			'D' => real,
+			'L' => JavaVm.Deref (new IntPtr (bits)),
+			_ => null,
+		};
 	}
 
 	public static class JNINativeWrapper

@@ -49,6 +49,32 @@ namespace Java.Interop.Vm
 	[JavaClass ("java/lang/String")]
 	sealed class JavaString : JavaObject { }
 
+	/// <summary>java/lang/Enum: the base of the stand-in Java enums, whose constants are public
+	/// static fields and whose values() lists them.</summary>
+	[JavaClass ("java/lang/Enum")]
+	public abstract class JavaEnum : JavaObject
+	{
+		readonly string enumName;
+		readonly int enumOrdinal;
+
+		protected JavaEnum (string name, int ordinal)
+		{
+			enumName = name;
+			enumOrdinal = ordinal;
+		}
+
+		public string name () => enumName;
+
+		public int ordinal () => enumOrdinal;
+
+		public override string toString () => enumName;
+
+		/// <summary>Enum.valueOf: the constant of that exact name.</summary>
+		protected static T ValueOf<T> (T[] values, string name) where T : JavaEnum =>
+			System.Array.Find (values, v => v.enumName == name)
+			?? throw new Java.Lang.IllegalArgumentException ("No enum constant " + typeof (T).Name + "." + name);
+	}
+
 	/// <summary>java/lang/Class: its objects are JavaClass instances.</summary>
 	[JavaClass ("java/lang/Class")]
 	sealed class JavaClassClass : JavaObject { }

@@ -35,6 +35,10 @@ namespace Java.Lang
 				JavaVm.SetPeer (value, this);
 		}
 
+		static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("java/lang/Object", typeof (Object));
+
+		public virtual global::Java.Interop.JniPeerMembers JniPeerMembers => _members;
+
 		protected virtual IntPtr ThresholdClass => JNIEnv.FindClass ("java/lang/Object");
 
 		protected virtual Type ThresholdType => typeof (Object);
@@ -82,9 +86,31 @@ namespace Java.Lang
 		public override string ToString () => JNIEnv.GetString (Handle, JniHandleOwnership.DoNotTransfer);
 	}
 
+	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
+	public abstract class Enum : Object
+	{
+		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]
+	public sealed class Integer : Object
+	{
+		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	public class Throwable : System.Exception
 	{
 		public Throwable (string message) : base (message) { }
+	}
+
+	public class IllegalArgumentException : Throwable
+	{
+		public IllegalArgumentException (string message) : base (message) { }
+	}
+
+	public class IllegalStateException : Throwable
+	{
+		public IllegalStateException (string message) : base (message) { }
 	}
 
 	public class Error : Throwable
