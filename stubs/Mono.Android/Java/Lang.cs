@@ -113,6 +113,11 @@ namespace Java.Lang
 		public IllegalStateException (string message) : base (message) { }
 	}
 
+	public class IndexOutOfBoundsException : Throwable
+	{
+		public IndexOutOfBoundsException (string message) : base (message) { }
+	}
+
 	public class Error : Throwable
 	{
 		public Error (string message) : base (message) { }

@@ -35,6 +35,60 @@ namespace Com.Dorvivex.Deviceapi.Entity
 
 		protected SimpleRFIDEntity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static Delegate? cb_getId;
+#pragma warning disable 0169
+		static Delegate GetGetIdHandler ()
+		{
+			if (cb_getId == null)
+				cb_getId = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetId);
+			return cb_getId;
+		}
+
+		static IntPtr n_GetId (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Id);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi.entity']/class[@name='SimpleRFIDEntity']/method[@name='getId' and count(parameter)=0]"
+		public virtual unsafe string? Id {
+			// The tag's id (an HF card's UID, a UHF tag's UII), as hex text.
+			[Register ("getId", "()Ljava/lang/String;", "GetGetIdHandler")]
+			get {
+				const string __id = "getId.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate? cb_getType;
+#pragma warning disable 0169
+		static Delegate GetGetTypeHandler ()
+		{
+			if (cb_getType == null)
+				cb_getType = JNINativeWrapper.CreateDelegate ((_JniMarshal_PP_L) n_GetType);
+			return cb_getType;
+		}
+
+		static IntPtr n_GetType (IntPtr jnienv, IntPtr native__this)
+		{
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.Entity.SimpleRFIDEntity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+			return JNIEnv.NewString (__this.Type);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.dorvivex.deviceapi.entity']/class[@name='SimpleRFIDEntity']/method[@name='getType' and count(parameter)=0]"
+		public virtual unsafe string? Type {
+			// The tag's type name.
+			[Register ("getType", "()Ljava/lang/String;", "GetGetTypeHandler")]
+			get {
+				const string __id = "getType.()Ljava/lang/String;";
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
+				return JNIEnv.GetString (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
 		static Delegate? cb_getData;
 #pragma warning disable 0169
 		static Delegate GetGetDataHandler ()
