@@ -28,3 +28,4 @@ delegate IntPtr _JniMarshal_PPLLII_L (IntPtr jnienv, IntPtr klass, IntPtr p0, In
 delegate IntPtr _JniMarshal_PPLL_L (IntPtr jnienv, IntPtr klass, IntPtr p0, IntPtr p1);
 delegate bool _JniMarshal_PPL_Z (IntPtr jnienv, IntPtr klass, IntPtr p0);
 delegate bool _JniMarshal_PP_Z (IntPtr jnienv, IntPtr klass);
+delegate double _JniMarshal_PP_D (IntPtr jnienv, IntPtr klass);

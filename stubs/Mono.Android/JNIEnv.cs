@@ -140,6 +140,15 @@ namespace Android.Runtime
 		public static IntPtr StartCreateInstance (Type type, string jniCtorSignature, params JValue[] parms) =>
 			JavaVm.Ref (JavaVm.NewPeer (type, jniCtorSignature, Values (parms)));
 
+		/// <summary>A new object of a Java class named by its JNI name (a managed class's own Java
+		/// class included).</summary>
+		public static IntPtr StartCreateInstance (string jniClassName, string signature, params JValue[] parms)
+		{
+			var c = JavaVm.FindClass (jniClassName) ?? throw new Java.Lang.NoClassDefFoundError (jniClassName);
+			var ctor = JavaVm.MethodOf (c.PeerType != null ? c.Super : c, "<init>", signature, false);
+			return JavaVm.Ref (JavaVm.NewObject (c, ctor, Values (parms)));
+		}
+
 		public static IntPtr StartCreateInstance (IntPtr jclass, IntPtr constructorId, params JValue[] parms) =>
 			JavaVm.Ref (JavaVm.NewObject (JavaVm.Deref<JavaClass> (jclass), JavaVm.FromId<JMethod> (constructorId), Values (parms)));
 
@@ -301,6 +310,7 @@ namespace Android.Runtime
 		public static sbyte CallByteMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => Convert.ToSByte (Call (jobject, jmethod, parms, true));
 		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (int) Call (jobject, jmethod, parms, true);
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => JavaVm.Ref (Call (jobject, jmethod, parms, true));
+		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue[] parms) => (long) Call (jobject, jmethod, parms, true);
 
 		public static unsafe void CallVoidMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => Call (jobject, jmethod, parms, true);
 		public static unsafe bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => (bool) Call (jobject, jmethod, parms, true);

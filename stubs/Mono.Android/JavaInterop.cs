@@ -121,6 +121,7 @@ namespace Java.Interop
 			public bool InvokeVirtualBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Invoke (encodedMember, self, parameters, null);
 			public int InvokeVirtualInt32Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToInt32 (Invoke (encodedMember, self, parameters, null));
 			public sbyte InvokeVirtualSByteMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSByte (Invoke (encodedMember, self, parameters, null));
+			public double InvokeVirtualDoubleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToDouble (Invoke (encodedMember, self, parameters, null));
 			public float InvokeVirtualSingleMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => Convert.ToSingle (Invoke (encodedMember, self, parameters, null));
 
 			public JniObjectReference InvokeAbstractObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) =>
@@ -184,6 +185,40 @@ namespace Java.Interop
 			{
 				var (name, signature) = Split (encodedMember);
 				return new JniObjectReference (JavaVm.Ref (JavaVm.FieldOf (members.Class, name, signature, true).Get (null)));
+			}
+		}
+	}
+}
+
+namespace Java.Interop
+{
+	/// <summary>How a binding's C# events add and remove their handlers on one shared listener
+	/// implementor, registered with Java when it is first created.</summary>
+	public static class EventHelper
+	{
+		public static void AddEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor> creator, Action<TInterface> setListener, Action<TImplementor> add)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			TImplementor impl = null;
+			if (implementor == null || (impl = implementor.Target as TImplementor) == null) {
+				impl = creator ();
+				implementor = new WeakReference (impl, true);
+				setListener (impl);
+			}
+			add (impl);
+		}
+
+		/// <summary>Removes a handler; once the implementor has none left, it is unregistered.</summary>
+		public static void RemoveEventHandler<TInterface, TImplementor> (ref WeakReference implementor, Func<TImplementor, bool> empty, Action<TInterface> unsetListener, Action<TImplementor> remove)
+			where TImplementor : Java.Lang.Object, TInterface
+		{
+			TImplementor impl = null;
+			if (implementor == null || (impl = implementor.Target as TImplementor) == null)
+				return;
+			remove (impl);
+			if (empty (impl)) {
+				unsetListener (impl);
+				implementor = null;
 			}
 		}
 	}

@@ -19,6 +19,15 @@ namespace Java.Interop.Vm
 		public string Name { get; }
 	}
 
+	/// <summary>The JNI type of a parameter typed JavaObject that Java declares as an interface
+	/// (a listener or callback, which a managed peer may implement).</summary>
+	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
+	public sealed class JavaTypeAttribute : Attribute
+	{
+		public JavaTypeAttribute (string signature) { Signature = signature; }
+		public string Signature { get; }
+	}
+
 	/// <summary>java/lang/Object: the base of every stand-in Java instance.</summary>
 	[JavaClass ("java/lang/Object")]
 	public class JavaObject
@@ -212,8 +221,10 @@ namespace Java.Interop.Vm
 				if (classes.TryGetValue (name, out var c))
 					return c;
 				Type type = null;
-				if (!name.StartsWith ("[") && (type = JavaTypeOf (name)) == null)
-					return null;
+				if (!name.StartsWith ("[") && (type = JavaTypeOf (name)) == null) {
+					var managed = ManagedClassNamed (name);
+					return managed == null ? null : PeerClassOf (managed);
+				}
 				var super = name.StartsWith ("[") || type.IsInterface ? (name == "java/lang/Object" ? null : FindClass ("java/lang/Object"))
 					: type == typeof (JavaObject) ? null : ClassOf (type.BaseType);
 				if (name == "java/lang/Object") super = null;
@@ -289,6 +300,13 @@ namespace Java.Interop.Vm
 			}
 		}
 
+		/// <summary>A managed class whose [Register] names its own Java class (not a binding).</summary>
+		static Type ManagedClassNamed (string name)
+		{
+			lock (sync)
+				return boundTypes.TryGetValue (name, out var list) ? list.FirstOrDefault (t => !t.IsInterface && !IsBindingType (t)) : null;
+		}
+
 		/// <summary>The managed class that wraps a Java value for a caller asking for targetType.</summary>
 		internal static Type BindingTypeFor (object value, Type targetType)
 		{
@@ -319,14 +337,15 @@ namespace Java.Interop.Vm
 		/// it derives from.</summary>
 		internal static JavaClass PeerClassOf (Type managed)
 		{
-			var name = "mono/" + managed.FullName.Replace ('.', '/').Replace ('+', '_');
+			var name = managed.GetCustomAttribute<RegisterAttribute> (false) is RegisterAttribute own && !own.DoNotGenerateAcw
+				? own.Name : "mono/" + managed.FullName.Replace ('.', '/').Replace ('+', '_');
 			lock (sync) {
 				if (classes.TryGetValue (name, out var c))
 					return c;
 				JavaClass super = null;
 				for (var t = managed; super == null && t != null; t = t.BaseType) {
 					var r = t.GetCustomAttribute<RegisterAttribute> (false);
-					if (r != null && !t.IsInterface)
+					if (r != null && IsBindingType (t))
 						super = FindClass (r.Name);
 				}
 				super ??= FindClass ("java/lang/Object");
@@ -356,7 +375,7 @@ namespace Java.Interop.Vm
 		}
 
 		static string SignatureOf (MethodBase m) =>
-			"(" + string.Concat (m.GetParameters ().Select (p => SignatureOf (p.ParameterType))) + ")" +
+			"(" + string.Concat (m.GetParameters ().Select (p => p.GetCustomAttribute<JavaTypeAttribute> ()?.Signature ?? SignatureOf (p.ParameterType))) + ")" +
 			(m is MethodInfo mi ? SignatureOf (mi.ReturnType) : "V");
 
 		internal static IntPtr Id (object member)
@@ -538,7 +557,8 @@ namespace Java.Interop.Vm
 		static Delegate ConnectorDelegate (Type declaring, string connector)
 		{
 			var parts = connector.Split (new [] { ':' }, 2);
-			var type = parts.Length > 1 ? Type.GetType (parts [1], true) : declaring;
+			// Nested types are named with '/' in connectors, as in Java; .NET names them with '+'.
+			var type = parts.Length > 1 ? Type.GetType (parts [1].Replace ('/', '+'), true) : declaring;
 			var getter = type.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)
 				?? throw new MissingMethodException (type.FullName, parts [0]);
 			return (Delegate) getter.Invoke (null, null);

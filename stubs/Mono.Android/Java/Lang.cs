@@ -43,7 +43,13 @@ namespace Java.Lang
 
 		protected virtual Type ThresholdType => typeof (Object);
 
-		public void Dispose () { }
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing) { }
 
 		public override string ToString ()
 		{
@@ -90,6 +96,12 @@ namespace Java.Lang
 	public abstract class Enum : Object
 	{
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
+	public class Thread : Object
+	{
+		protected Thread (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
 	[Register ("java/lang/Integer", DoNotGenerateAcw = true)]

@@ -15,6 +15,18 @@ namespace Java.Interop.Vm
 		bool add (object element);
 	}
 
+	[JavaClass ("java/util/Date")]
+	public class JavaDate : JavaObject
+	{
+		readonly long time;
+
+		public JavaDate (long time) { this.time = time; }
+
+		public long getTime () => time;
+
+		public override string toString () => DateTimeOffset.FromUnixTimeMilliseconds (time).UtcDateTime.ToString ("ddd MMM dd HH:mm:ss 'UTC' yyyy", System.Globalization.CultureInfo.InvariantCulture);
+	}
+
 	[JavaClass ("java/util/ArrayList")]
 	public class JavaArrayList : JavaObject, IJavaList
 	{
@@ -41,6 +53,18 @@ namespace Java.Interop.Vm
 				items.Add (element);
 			return true;
 		}
+	}
+}
+
+namespace Java.Util
+{
+	[Register ("java/util/Date", DoNotGenerateAcw = true)]
+	public class Date : Java.Lang.Object
+	{
+		protected Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		/// <summary>Milliseconds since 1970-01-01 UTC.</summary>
+		public long Time => JNIEnv.CallLongMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/util/Date"), "getTime", "()J"));
 	}
 }
 
