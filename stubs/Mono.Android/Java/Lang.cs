@@ -98,6 +98,12 @@ namespace Java.Lang
 		protected Enum (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 
+	[Register ("java/lang/Class", DoNotGenerateAcw = true)]
+	public sealed class Class : Object
+	{
+		internal Class (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
 	[Register ("java/lang/Thread", DoNotGenerateAcw = true)]
 	public class Thread : Object
 	{
@@ -118,6 +124,11 @@ namespace Java.Lang
 	public class IllegalArgumentException : Throwable
 	{
 		public IllegalArgumentException (string message) : base (message) { }
+	}
+
+	public class RuntimeException : Throwable
+	{
+		public RuntimeException (string message) : base (message) { }
 	}
 
 	public class IllegalStateException : Throwable

@@ -1,0 +1,90 @@
+// Stand-in: the vendor SDK's Java class com/idata/scanner/decoder/DecodeReader and its callback,
+// over the simulated imager (DeviceSdk.Simulator.Imager). Symbologies are switched by their
+// SymbolProperty numbers (CODE128 19, EAN13 31, QR 77) and reported by their SymbologyID (3, 10, 17);
+// a decode that reads nothing reports symbology -1 and length 0.
+using System;
+using System.Collections.Generic;
+using System.Threading;
+using DeviceSdk.Simulator;
+using Java.Interop.Vm;
+
+namespace DeviceSdk.Idata
+{
+	[JavaClass ("com/idata/scanner/decoder/DecodeReader")]
+	public class DecodeReader : JavaObject
+	{
+		static readonly Dictionary<string, (int id, int enableProperty)> symbologies = new Dictionary<string, (int, int)> {
+			[Imager.Code128] = (3, 19), [Imager.Ean13] = (10, 31), [Imager.Qr] = (17, 77),
+		};
+
+		readonly object sync = new object ();
+		readonly Dictionary<int, int> properties = new Dictionary<int, int> ();
+		JavaObject callback;
+		volatile bool connected, cancelled;
+		byte[] lastImage;
+
+		public DecodeReader () { }
+
+		public DecodeReader ([JavaType ("Landroid/content/Context;")] JavaObject context) { }
+
+		public virtual void connectDecoderLibrary () => connected = Imager.Installed;
+
+		public virtual void disconnectDecoderLibrary () => connected = false;
+
+		public virtual int setProperty (int property, int value)
+		{
+			if (!connected)
+				return -1;
+			lock (sync)
+				properties [property] = value;
+			return 0;
+		}
+
+		/// <summary>A property's value, or the default given when it was never set.</summary>
+		public virtual int getProperty (int property, int defaultValue)
+		{
+			lock (sync)
+				return properties.TryGetValue (property, out var v) ? v : defaultValue;
+		}
+
+		bool Accepts (string symbology) => symbologies.TryGetValue (symbology, out var s) && getProperty (s.enableProperty, 1) != 0;
+
+		public virtual void setDecodeCallback ([JavaType ("Lcom/idata/scanner/decoder/DecodeReader$DecodeCallback;")] JavaObject decodeCallback) => callback = decodeCallback;
+
+		public virtual void setPreviewTexture ([JavaType ("Landroid/graphics/SurfaceTexture;")] JavaObject texture) { }
+
+		/// <summary>Decodes on the engine's thread: the result goes to onScanResults (which a subclass
+		/// may override) and to the decode callback.</summary>
+		public virtual void startScanning ()
+		{
+			if (!connected)
+				return;
+			cancelled = false;
+			new Thread (() => {
+				var read = Imager.Decode (Accepts, () => cancelled || !connected);
+				int id = -1, length = 0;
+				byte[] data = null;
+				if (read is var (symbology, bytes)) {
+					(id, length, data) = (symbologies [symbology].id, bytes.Length, bytes);
+					lastImage = Imager.Picture.pixels;
+				}
+				Call ("onScanResults", "([BII)V", data, id, length);
+				callback?.Call ("onDecodeComplete", "(II[B)V", id, length, data);
+			}) { IsBackground = true }.Start ();
+		}
+
+		public virtual void stopScanning () => cancelled = true;
+
+		public virtual void onScanResults (byte[] data, int symbology, int length) { }
+
+		public virtual byte[] getLastImage () => lastImage;
+
+		public virtual byte[] getPreviewImage () => Imager.Picture.pixels;
+
+		[JavaClass ("com/idata/scanner/decoder/DecodeReader$DecodeCallback")]
+		public interface DecodeCallback
+		{
+			void onDecodeComplete (int symbology, int length, byte[] data);
+		}
+	}
+}

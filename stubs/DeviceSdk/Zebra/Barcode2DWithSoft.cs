@@ -1,0 +1,233 @@
+// Stand-in: the vendor SDK's Java classes com/zebra/adc/decoder/Barcode2DWithSoft (with its
+// callbacks and enums) and SymbologyConfiguration$BarcodeSymbologyID, and com/hsm/barcode's Decoder
+// and SymbologyConfig, over the simulated imager (DeviceSdk.Simulator.Imager). A scan reports the
+// symbology by its BarcodeSymbologyID ordinal. The IA400S engine decodes only once licensed, and
+// this stand-in accepts no licence.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using DeviceSdk.Simulator;
+using Java.Interop.Vm;
+
+namespace DeviceSdk.Zebra
+{
+	[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft")]
+	public class Barcode2DWithSoft : JavaObject
+	{
+		static Barcode2DWithSoft instance;
+
+		readonly object sync = new object ();
+		readonly Dictionary<int, string> parameters = new Dictionary<int, string> ();
+		readonly HashSet<string> enabled = new HashSet<string> (SymbologyConfiguration.BarcodeSymbologyID.values ().Select (v => v.Symbology));
+		readonly Hsm.Decoder decoder = new Hsm.Decoder ();
+		JavaObject scanCallback;
+		volatile bool cancelled;
+		bool powerOn, licensed;
+		int timeoutMs = -1;
+
+		/// <summary>The engine fitted, by its HardwareType name.</summary>
+		public static string Engine { get; set; } = "MOTO";
+
+		public static Barcode2DWithSoft getInstance ()
+		{
+			lock (typeof (Barcode2DWithSoft))
+				return instance ??= new Barcode2DWithSoft ();
+		}
+
+		public virtual bool open ([JavaType ("Landroid/content/Context;")] JavaObject context)
+		{
+			if (!Imager.Installed)
+				return false;
+			setPowerOn (true);
+			return true;
+		}
+
+		public virtual bool close ()
+		{
+			cancelled = true;
+			setPowerOn (false);
+			return true;
+		}
+
+		public virtual bool isPowerOn () => powerOn;
+
+		public virtual void setPowerOn (bool on) => powerOn = on;
+
+		public virtual HardwareType getHardwareType () => HardwareType.valueOf (Engine);
+
+		public virtual Hsm.Decoder getDecoder () => decoder;
+
+		/// <summary>Takes a licence key for the IA400S engine; no key is accepted here.</summary>
+		public virtual void setLicense_IA400S (string key) => licensed = false;
+
+		public virtual void setTimeOut (int milliseconds) => timeoutMs = milliseconds;
+
+		public virtual void setDefaultParameters ()
+		{
+			lock (sync) {
+				parameters.Clear ();
+				enableAllCodeTypes ();
+			}
+		}
+
+		public virtual bool setParameter (int number, int value) => setParameter (number, value.ToString ());
+
+		public virtual bool setParameter (int number, string value)
+		{
+			lock (sync)
+				parameters [number] = value;
+			return powerOn;
+		}
+
+		public virtual int getNumParameter (int number)
+		{
+			lock (sync)
+				return parameters.TryGetValue (number, out var v) && int.TryParse (v, out var n) ? n : -1;
+		}
+
+		public virtual string getStrParameter (int number)
+		{
+			lock (sync)
+				return parameters.TryGetValue (number, out var v) ? v : null;
+		}
+
+		public virtual int getNumProperty (int number) => Imager.Properties.TryGetValue (number, out var v) && int.TryParse (v, out var n) ? n : -1;
+
+		public virtual string getStrProperty (int number) => Imager.Properties.TryGetValue (number, out var v) ? v : null;
+
+		public virtual void enableAllCodeTypes ()
+		{
+			lock (sync)
+				foreach (var id in SymbologyConfiguration.BarcodeSymbologyID.values ())
+					enabled.Add (id.Symbology);
+		}
+
+		public virtual void disableAllCodeTypes ()
+		{
+			lock (sync)
+				enabled.Clear ();
+		}
+
+		/// <summary>Sets one symbology on or off by bit 0 of the config's flags.</summary>
+		public virtual bool enableBarcode (SymbologyConfiguration.BarcodeSymbologyID id, Hsm.SymbologyConfig config)
+		{
+			if (id == null || config == null)
+				return false;
+			lock (sync) {
+				if ((config.Flags & 1) != 0)
+					enabled.Add (id.Symbology);
+				else
+					enabled.Remove (id.Symbology);
+			}
+			return true;
+		}
+
+		public virtual void setScanCallback ([JavaType ("Lcom/zebra/adc/decoder/Barcode2DWithSoft$ScanCallback;")] JavaObject callback) => scanCallback = callback;
+
+		/// <summary>Decodes on the engine's thread; the scan callback gets the code, or length 0.</summary>
+		public virtual void scan ()
+		{
+			if (!powerOn)
+				return;
+			cancelled = false;
+			new Thread (() => {
+				bool Accepts (string symbology) { lock (sync) return enabled.Contains (symbology) && (Engine != "IA400S" || licensed); }
+				var read = Imager.Decode (Accepts, () => cancelled, timeoutMs);
+				if (read is var (symbology, data))
+					scanCallback?.Call ("onScanComplete", "(II[B)V", SymbologyConfiguration.BarcodeSymbologyID.Of (symbology).ordinal (), data.Length, data);
+				else
+					scanCallback?.Call ("onScanComplete", "(II[B)V", 0, 0, null);
+			}) { IsBackground = true }.Start ();
+		}
+
+		public virtual void stopScan () => cancelled = true;
+
+		public virtual void takePicture ([JavaType ("Lcom/zebra/adc/decoder/Barcode2DWithSoft$PictureCallback;")] JavaObject callback)
+		{
+			var (w, h, pixels) = Imager.Picture;
+			callback?.Call ("onPictureTaken", "(III[B)V", 0, w, h, pixels);
+		}
+
+		public virtual void startViewFinder ([JavaType ("Lcom/zebra/adc/decoder/Barcode2DWithSoft$VideoCallback;")] JavaObject callback)
+		{
+			var (w, h, pixels) = Imager.Picture;
+			callback?.Call ("onVideoFrame", "(III[B)V", 0, w, h, pixels);
+		}
+
+		public virtual void startPreview () { }
+
+		public virtual void stopPreview () { }
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$ScanCallback")]
+		public interface ScanCallback
+		{
+			void onScanComplete (int symbology, int length, byte[] data);
+		}
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$PictureCallback")]
+		public interface PictureCallback
+		{
+			void onPictureTaken (int format, int width, int height, byte[] data);
+		}
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$VideoCallback")]
+		public interface VideoCallback
+		{
+			void onVideoFrame (int format, int width, int height, byte[] data);
+		}
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$HardwareType")]
+		public sealed class HardwareType : JavaEnum
+		{
+			public static HardwareType MOTO = new HardwareType ("MOTO", 0);
+			public static HardwareType HONEYWELL_6603 = new HardwareType ("HONEYWELL_6603", 1);
+			public static HardwareType IA400S = new HardwareType ("IA400S", 2);
+
+			HardwareType (string name, int ordinal) : base (name, ordinal) { }
+
+			public static HardwareType[] values () => new [] { MOTO, HONEYWELL_6603, IA400S };
+
+			public static HardwareType valueOf (string name) => ValueOf (values (), name);
+		}
+	}
+
+	[JavaClass ("com/zebra/adc/decoder/SymbologyConfiguration")]
+	public class SymbologyConfiguration : JavaObject
+	{
+		[JavaClass ("com/zebra/adc/decoder/SymbologyConfiguration$BarcodeSymbologyID")]
+		public sealed class BarcodeSymbologyID : JavaEnum
+		{
+			public static BarcodeSymbologyID SYMBOLOGY_CODE128 = new BarcodeSymbologyID ("SYMBOLOGY_CODE128", 0, Imager.Code128);
+			public static BarcodeSymbologyID SYMBOLOGY_EAN13 = new BarcodeSymbologyID ("SYMBOLOGY_EAN13", 1, Imager.Ean13);
+			public static BarcodeSymbologyID SYMBOLOGY_QR = new BarcodeSymbologyID ("SYMBOLOGY_QR", 2, Imager.Qr);
+
+			BarcodeSymbologyID (string name, int ordinal, string symbology) : base (name, ordinal) { Symbology = symbology; }
+
+			internal string Symbology { get; }
+
+			internal static BarcodeSymbologyID Of (string symbology) => values ().First (v => v.Symbology == symbology);
+
+			public static BarcodeSymbologyID[] values () => new [] { SYMBOLOGY_CODE128, SYMBOLOGY_EAN13, SYMBOLOGY_QR };
+
+			public static BarcodeSymbologyID valueOf (string name) => ValueOf (values (), name);
+		}
+	}
+}
+
+namespace DeviceSdk.Hsm
+{
+	/// <summary>com/hsm/barcode/Decoder: the decoding engine Barcode2DWithSoft drives.</summary>
+	[JavaClass ("com/hsm/barcode/Decoder")]
+	public class Decoder : JavaObject { }
+
+	/// <summary>com/hsm/barcode/SymbologyConfig: one symbology's settings; bit 0 of Flags enables it.</summary>
+	[JavaClass ("com/hsm/barcode/SymbologyConfig")]
+	public class SymbologyConfig : JavaObject
+	{
+		public int symID;
+		public int Flags = 1;
+
+		public SymbologyConfig (int symbologyId) { symID = symbologyId; }
+	}
+}
