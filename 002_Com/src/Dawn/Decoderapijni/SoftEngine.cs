@@ -3,7 +3,6 @@ using System.Text;
 using Com.Dawn.Decoderapijni;
 using Android.Content;
 using Android.Runtime;
-using Android.Util;
 using Java.Interop;
 using System.Diagnostics;
 
