@@ -64,7 +64,7 @@ public class NativeLib : global::Java.Lang.Object {
 			// Creation is split in two: StartCreateInstance allocates the Java object, the handle
 			// is bound here, and FinishCreateInstance then runs the Java constructor on it.
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			o = __r.Reference;
+			o = __r;
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}

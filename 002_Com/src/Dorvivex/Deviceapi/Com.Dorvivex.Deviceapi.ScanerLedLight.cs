@@ -5,16 +5,9 @@ using System.Runtime.Versioning ;
 using Android.Views ;
 using Android.Widget ;
 using Android.OS ;
-using Android.Graphics.Drawables ;
-using Android.Locations ;
-using Java.IO ;
-using Com.Dorvivex.Utility ;
 using Android.App ;
 using Android.Content ;
-using Android.Bluetooth;
-using Com.Dorvivex.Deviceapi.Exception;
 using Com.Dorvivex.Deviceapi.Entity;
-using Javax.Xml.Transform;
 
 namespace Com.Dorvivex.Deviceapi
 {

@@ -56,7 +56,7 @@ public class WsqUtils : global::Java.Lang.Object {
 		try {
 			JniObjectReference o;
 			var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-			o = __r.Reference;
+			o = __r;
 			SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}

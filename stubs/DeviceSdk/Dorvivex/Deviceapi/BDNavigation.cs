@@ -16,6 +16,8 @@ namespace DeviceSdk.Dorvivex.Deviceapi
 	{
 		static BDNavigation instance;
 
+		public DeviceConfiguration config = DeviceConfiguration.builderBDConfiguration ();
+
 		readonly object sync = new object ();
 		readonly List<(BDProviderEnum provider, JavaObject listener)> locationListeners = new List<(BDProviderEnum, JavaObject)> ();
 		readonly List<JavaObject> statusListeners = new List<JavaObject> ();

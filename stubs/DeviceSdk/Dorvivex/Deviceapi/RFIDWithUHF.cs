@@ -16,6 +16,8 @@ namespace DeviceSdk.Dorvivex.Deviceapi
 	{
 		static RFIDWithUHF instance;
 
+		public DeviceConfiguration config = DeviceConfiguration.builderUHFConfiguration ();
+
 		readonly object sync = new object ();
 		readonly Queue<UhfTag> buffer = new Queue<UhfTag> ();
 		bool inventorying, epcAndTidMode, crc = true, qt;
