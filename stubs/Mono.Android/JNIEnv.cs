@@ -225,8 +225,7 @@ namespace Android.Runtime
 				dest.SetValue (FromJava (src.GetValue (i), type), i);
 		}
 
-		static Type JavaElementType (Type t) =>
-			t == typeof (string) ? typeof (string) : t.IsPrimitive ? t : t.IsArray ? typeof (object) : typeof (object);
+		static Type JavaElementType (Type t) => t == typeof (string) || t.IsPrimitive ? t : typeof (object);
 
 		static object ToJava (object managed) =>
 			managed is IJavaObject o ? JavaVm.Deref (o.Handle) : managed is Array a ? JavaVm.Deref (NewArray (a, a.GetType ().GetElementType ())) : managed;
