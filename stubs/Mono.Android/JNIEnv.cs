@@ -59,8 +59,6 @@ namespace Android.Runtime
 		public JValue (IntPtr value) : this ('L', (long) value) { }
 		public JValue (IJavaObject value) : this ('L', value == null ? 0 : (long) value.Handle) { }
 
-		public static readonly JValue Zero = default;
-
 		/// <summary>The Java value it carries.</summary>
 		internal object Value => ToJava (kind, bits, real);
 
@@ -107,8 +105,6 @@ namespace Android.Runtime
 				cachedJniClassHandle = FindClass (classname);
 			return cachedJniClassHandle;
 		}
-
-		public static IntPtr FindClass (Type type) => FindClass (GetJniName (type));
 
 		public static string GetJniName (Type type)
 		{
@@ -176,8 +172,6 @@ namespace Android.Runtime
 
 		public static IntPtr ToLocalJniHandle (IJavaObject value) => value == null ? IntPtr.Zero : value.Handle;
 
-		public static IntPtr ToJniHandle (IJavaObject value) => ToLocalJniHandle (value);
-
 		// ---- strings and arrays ----
 
 		public static IntPtr NewString (string text) => text == null ? IntPtr.Zero : JavaVm.Ref (new string (text.AsSpan ()));
@@ -244,18 +238,14 @@ namespace Android.Runtime
 		// ---- fields ----
 
 		public static bool GetBooleanField (IntPtr jobject, IntPtr jfieldID) => (bool) GetField (jobject, jfieldID);
-		public static int GetIntField (IntPtr jobject, IntPtr jfieldID) => (int) GetField (jobject, jfieldID);
 		public static IntPtr GetObjectField (IntPtr jobject, IntPtr jfieldID) => JavaVm.Ref (GetField (jobject, jfieldID));
 		public static IntPtr GetStaticObjectField (IntPtr jclass, IntPtr jfieldID) => JavaVm.Ref (JavaVm.FromId<JField> (jfieldID).Get (null));
-		public static int GetStaticIntField (IntPtr jclass, IntPtr jfieldID) => (int) JavaVm.FromId<JField> (jfieldID).Get (null);
 
 		static object GetField (IntPtr jobject, IntPtr jfieldID) => JavaVm.FromId<JField> (jfieldID).Get (JavaVm.Deref (jobject));
 
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, bool val) => SetField (jobject, jfieldID, (object) val);
-		public static void SetField (IntPtr jobject, IntPtr jfieldID, int val) => SetField (jobject, jfieldID, (object) val);
 		public static void SetField (IntPtr jobject, IntPtr jfieldID, IntPtr val) => SetField (jobject, jfieldID, JavaVm.Deref (val));
 		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, IntPtr val) => JavaVm.FromId<JField> (jfieldID).Set (null, JavaVm.Deref (val));
-		public static void SetStaticField (IntPtr jclass, IntPtr jfieldID, int val) => JavaVm.FromId<JField> (jfieldID).Set (null, val);
 
 		static void SetField (IntPtr jobject, IntPtr jfieldID, object val) => JavaVm.FromId<JField> (jfieldID).Set (JavaVm.Deref (jobject), val);
 
@@ -326,9 +316,6 @@ namespace Android.Runtime
 		public static unsafe int CallNonvirtualIntMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => (int) Call (jobject, jmethod, parms, false);
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVm.Ref (Call (jobject, jmethod, parms, false));
 
-		public static void CallStaticVoidMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => CallStatic (jmethod, parms);
-		public static bool CallStaticBooleanMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (bool) CallStatic (jmethod, parms);
-		public static int CallStaticIntMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => (int) CallStatic (jmethod, parms);
 		public static IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, params JValue[] parms) => JavaVm.Ref (CallStatic (jmethod, parms));
 		public static unsafe IntPtr CallStaticObjectMethod (IntPtr jclass, IntPtr jmethod, JValue* parms) => JavaVm.Ref (CallStatic (jmethod, parms));
 	}

@@ -88,12 +88,6 @@ namespace Android.App
 
 		public void Pause () => main.Invoke (Activity.PerformPause);
 
-		public void Resume ()
-		{
-			main.Invoke (Activity.PerformResume);
-			WaitIdle ();
-		}
-
 		public void Stop () => main.Invoke (Activity.PerformStop);
 
 		/// <summary>Waits until the main thread has nothing left to run and no AsyncTask is pending;

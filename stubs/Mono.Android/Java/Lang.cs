@@ -131,11 +131,6 @@ namespace Java.Lang
 		public RuntimeException (string message) : base (message) { }
 	}
 
-	public class IllegalStateException : Throwable
-	{
-		public IllegalStateException (string message) : base (message) { }
-	}
-
 	public class IndexOutOfBoundsException : Throwable
 	{
 		public IndexOutOfBoundsException (string message) : base (message) { }
