@@ -80,10 +80,24 @@ namespace Tests
 		}
 
 		[Fact]
+		public void StaticEngineCallbacksReachTheCallbacksSet ()
+		{
+			SoftEngine.Instance.SetScanningCallback (callbacks);
+			SoftEngine.Instance.SetUpgradeCallback (callbacks);
+			SoftEngine.Instance.SetInterfaceCodeAttrProp (callbacks);
+			Assert.Equal (0, SoftEngine.SendScanningResultFromNative (SoftEngine.ScnEventDecSucc, 17, Encoding.UTF8.GetBytes ("QR-1"), null, 4));
+			Assert.Equal ((SoftEngine.ScnEventDecSucc, 17, "QR-1"), callbacks.Next ());
+			Assert.Equal (0, SoftEngine.CallBackCodeAttrProp ("QR", "Enable", "1", "", "", "", 0, "en"));
+			Assert.Equal (0, SoftEngine.CallBackUpdateProgress (2, 5));
+			Assert.Equal (new [] { "QR.Enable=1", "upgrade 2/5" }, callbacks.Seen);
+		}
+
+		[Fact]
 		public void ServiceToolsScansThroughTheEngineListsBeansAndUpdatesFirmware ()
 		{
 			var tools = ServiceTools.Instance;
 			Assert.True (tools.StartInit (null, "config"));
+			Assert.True (tools.InitStatus);
 			SoftEngine.Instance.SetScanningCallback (callbacks);
 			SoftEngine.Instance.SetUpgradeCallback (callbacks);
 			Imager.Present ("9780201379624", Imager.Ean13);
@@ -103,6 +117,8 @@ namespace Tests
 			File.Delete (firmware);
 			Assert.Equal (new [] { "upgrade 1/3", "upgrade 2/3", "upgrade 3/3" }, callbacks.Seen.Where (s => s.StartsWith ("upgrade")));
 			Assert.False (tools.UpdateFirmware (firmware));
+			SoftEngine.Instance.Close ();
+			Assert.False (tools.InitStatus);
 			tools.DeInit ();
 		}
 

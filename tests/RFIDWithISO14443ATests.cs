@@ -91,7 +91,8 @@ namespace Tests
 			Assert.False (reader.DESFire_DebitValueFile (2, 101));
 			Assert.Equal (new [] { 100 }, reader.DESFire_ReadValueFile (2));
 			Assert.Equal (new [] { 1, 2 }, reader.DESFire_GetFileIds ());
-			Assert.Equal (2, reader.DESFire_GetFiles ().Count);
+			Assert.Equal (new [] { (1, "StandardDataFile", 16), (2, "ValueFile", 4) },
+				reader.DESFire_GetFiles ().Select (f => (f.FileNo, f.FileType, f.Size)));
 			Assert.Equal (new byte [] { 0, 0, 0xee, 0xee, 16, 0, 0 }, reader.DESFire_GetFileSetting (1));
 
 			Assert.True (reader.DESFire_ChangeKey (0, "00112233445566778899AABBCCDDEEFF"));

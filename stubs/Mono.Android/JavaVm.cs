@@ -158,6 +158,7 @@ namespace Java.Interop.Vm
 		static readonly Dictionary<string, Type> javaTypes = new Dictionary<string, Type> ();
 		static readonly Dictionary<string, List<Type>> boundTypes = new Dictionary<string, List<Type>> ();
 		static readonly HashSet<Assembly> scanned = new HashSet<Assembly> ();
+		static string[] appAssemblies;
 		static long nextHandle = 0x1000;
 
 		/// <summary>The JNIEnv pointer handed to the n_ callbacks.</summary>
@@ -273,6 +274,15 @@ namespace Java.Interop.Vm
 				if (loadReferences) {
 					var seen = new HashSet<string> (AppDomain.CurrentDomain.GetAssemblies ().Select (a => a.GetName ().Name));
 					var queue = new Queue<Assembly> (AppDomain.CurrentDomain.GetAssemblies ());
+					// The application's assemblies beside it, as an app carries the vendor classes
+					// that its bindings name only by their JNI names.
+					foreach (var file in appAssemblies ??= System.IO.Directory.GetFiles (AppContext.BaseDirectory, "*.dll")) {
+						try {
+							var name = AssemblyName.GetAssemblyName (file);
+							if (!name.Name.StartsWith ("System") && !name.Name.StartsWith ("Microsoft") && seen.Add (name.Name))
+								queue.Enqueue (Assembly.Load (name));
+						} catch (Exception) { }
+					}
 					while (queue.Count > 0)
 						foreach (var r in queue.Dequeue ().GetReferencedAssemblies ()) {
 							if (r.Name.StartsWith ("System") || r.Name.StartsWith ("Microsoft") || !seen.Add (r.Name))

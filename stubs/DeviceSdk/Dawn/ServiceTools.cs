@@ -33,7 +33,7 @@ namespace DeviceSdk.Dawn
 
 		public virtual void deInit () => Engine.Deinit ();
 
-		public virtual bool getInitStatus () => Engine.Open ();
+		public virtual bool getInitStatus () => Engine.IsOpen;
 
 		public virtual bool startScan () => Engine.StartDecode ();
 
@@ -64,7 +64,7 @@ namespace DeviceSdk.Dawn
 			var bytes = File.ReadAllBytes (path);
 			int blocks = (bytes.Length + 1023) / 1024;
 			for (int i = 1; i <= blocks; i++)
-				Engine.callBackUpdateProgress (i, blocks);
+				SoftEngine.callBackUpdateProgress (i, blocks);
 			return blocks > 0;
 		}
 

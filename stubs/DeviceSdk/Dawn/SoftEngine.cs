@@ -53,6 +53,9 @@ namespace DeviceSdk.Dawn
 
 		public virtual bool Open () => inited && (opened = true);
 
+		/// <summary>Whether the engine is inited and open, as ServiceTools reports it.</summary>
+		internal bool IsOpen => opened;
+
 		public virtual bool Close ()
 		{
 			cancelled = true;
@@ -148,9 +151,9 @@ namespace DeviceSdk.Dawn
 				var read = Imager.Decode (Enabled, () => cancelled, scanTimeoutMs);
 				if (read is var (symbology, data)) {
 					lastImage = Imager.Picture.pixels;
-					Call ("sendScanningResultFromNative", "(II[B[BI)I", SCN_EVENT_DEC_SUCC, Symbologies [symbology], data, lastImage, data.Length);
+					sendScanningResultFromNative (SCN_EVENT_DEC_SUCC, Symbologies [symbology], data, lastImage, data.Length);
 				} else {
-					Call ("sendScanningResultFromNative", "(II[B[BI)I", cancelled ? SCN_EVENT_DEC_CANCEL : SCN_EVENT_DEC_TIMEOUT, 0, null, null, 0);
+					sendScanningResultFromNative (cancelled ? SCN_EVENT_DEC_CANCEL : SCN_EVENT_DEC_TIMEOUT, 0, null, null, 0);
 				}
 			}) { IsBackground = true }.Start ();
 			return true;
@@ -162,9 +165,9 @@ namespace DeviceSdk.Dawn
 			return opened;
 		}
 
-		/// <summary>What the native engine calls with each decode's end; it tells the scanning callback.</summary>
-		public virtual int sendScanningResultFromNative (int eventCode, int symbology, byte[] data, byte[] image, int length) =>
-			scanningCallback == null ? -1 : Convert.ToInt32 (scanningCallback.Call ("onScanningCallback", "(II[BI)I", eventCode, symbology, data, length));
+		/// <summary>What the native engine calls with each decode's end; it tells the engine's scanning callback.</summary>
+		public static int sendScanningResultFromNative (int eventCode, int symbology, byte[] data, byte[] image, int length) =>
+			getInstance ().scanningCallback is JavaObject callback ? Convert.ToInt32 (callback.Call ("onScanningCallback", "(II[BI)I", eventCode, symbology, data, length)) : -1;
 
 		/// <summary>Hands the engine a picture, kept as its last image.</summary>
 		public virtual int setDecodeImage (byte[] image)
@@ -190,21 +193,22 @@ namespace DeviceSdk.Dawn
 			lock (sync)
 				found = settings.Where (s => s.Key.group == group).Select (s => (s.Key.name, s.Value)).ToList ();
 			for (int i = 0; i < found.Count; i++)
-				Call ("callBackCodeAttrProp", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)I",
-					group, found [i].name, found [i].value, "", "", "", i, language);
+				callBackCodeAttrProp (group, found [i].name, found [i].value, "", "", "", i, language);
 			return found.Count;
 		}
 
-		public virtual int callBackCodeAttrProp (string group, string name, string value, string defaultValue, string range, string description, int index, string language)
+		/// <summary>What the native engine calls with each code attribute; it tells the engine's attribute listener.</summary>
+		public static int callBackCodeAttrProp (string group, string name, string value, string defaultValue, string range, string description, int index, string language)
 		{
-			codeAttrProp?.Call ("onCodeAttrPropCallback", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V",
+			getInstance ().codeAttrProp?.Call ("onCodeAttrPropCallback", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;ILjava/lang/String;)V",
 				group, name, value, defaultValue, range, description, index, language);
 			return 0;
 		}
 
-		public virtual int callBackUpdateProgress (int done, int total)
+		/// <summary>What the native engine calls with each upgrade step; it tells the engine's upgrade callback.</summary>
+		public static int callBackUpdateProgress (int done, int total)
 		{
-			upgradeCallback?.Call ("onUpgradeCallback", "(II)V", done, total);
+			getInstance ().upgradeCallback?.Call ("onUpgradeCallback", "(II)V", done, total);
 			return 0;
 		}
 

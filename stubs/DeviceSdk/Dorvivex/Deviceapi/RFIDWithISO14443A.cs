@@ -51,6 +51,9 @@ namespace DeviceSdk.Dorvivex.Deviceapi
 			}
 		}
 
+		/// <summary>A raw reader command: the simulated module answers none, so the answer is null.</summary>
+		public virtual char[] sendBusCMD (char[] command, char[] response, int commandLength, int responseLength) => null;
+
 		// ---- M1 sectors and blocks ----
 
 		public virtual bool VerifySector (int sector, string key, KeyType keyType)

@@ -7,9 +7,9 @@ namespace DeviceSdk.Dorvivex.Deviceapi.Entity
 	[JavaClass ("com/dorvivex/deviceapi/entity/DESFireFile")]
 	public class DESFireFile : JavaObject
 	{
-		public int fileNo;
-		public string fileType;
-		public int size;
+		readonly int fileNo;
+		readonly string fileType;
+		readonly int size;
 
 		public DESFireFile (int fileNo, string fileType, int size)
 		{
@@ -17,5 +17,11 @@ namespace DeviceSdk.Dorvivex.Deviceapi.Entity
 			this.fileType = fileType;
 			this.size = size;
 		}
+
+		public virtual int getFileNo () => fileNo;
+
+		public virtual string getFileType () => fileType;
+
+		public virtual int getSize () => size;
 	}
 }
