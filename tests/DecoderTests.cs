@@ -91,6 +91,57 @@ namespace Tests
 		}
 
 		[Fact]
+		public void BarCodeReaderPreviewsAndKeepsCameraParameters ()
+		{
+			var reader = BarCodeReader.Open ();
+			Assert.False (reader.PreviewEnabled ());
+			reader.StartPreview ();
+			Assert.True (reader.PreviewEnabled ());
+
+			var p = reader.GetParameters ();
+			Assert.Equal (4, p.MaxZoom);
+			Assert.Contains ("torch", p.SupportedFlashModes);
+			Assert.Equal (125, p.ZoomRatios [1].IntValue ());
+			Assert.Equal (new [] { 30000, 30000 }, p.SupportedPreviewFpsRange [1]);
+			p.Zoom = 2;
+			p.FlashMode = "torch";
+			p.FocusMode = "macro";
+			p.SetPreviewSize (320, 240);
+			reader.SetParameters (p);
+			var q = reader.GetParameters ();
+			Assert.Equal ((2, "torch", "macro", "320x240"), (q.Zoom, q.FlashMode, q.FocusMode, q.Get ("preview-size")));
+			var fps = new int [2];
+			q.GetPreviewFpsRange (fps);
+			Assert.Equal (new [] { 15000, 30000 }, fps);
+			reader.StartSmoothZoom (4);
+			Assert.Equal (4, reader.GetParameters ().Zoom);
+
+			reader.StopPreview ();
+			Assert.False (reader.PreviewEnabled ());
+			reader.Release ();
+		}
+
+		[Fact]
+		public void Barcode2DWithSoftScansHandsFreeUntilStopped ()
+		{
+			var scanner = Barcode2DWithSoft.Instance;
+			Assert.True (scanner.Open (null));
+			scanner.SetScanCallback (callbacks);
+			Assert.True (scanner.StartHandsFree ());
+			Imager.Present ("FIRST", Imager.Code128);
+			Assert.Equal ((0, 5, "FIRST"), callbacks.Next ());
+			Imager.Present ("4006381333931", Imager.Ean13);
+			Assert.Equal ((1, 13, "4006381333931"), callbacks.Next ());
+			Assert.True (scanner.StopHandsFree ());
+			Imager.Present ("AFTER", Imager.Code128);
+			Assert.False (callbacks.Results.TryTake (out _, 300));
+			Assert.False (scanner.StopHandsFree ());
+			Assert.Equal (23, Barcode2DWithSoft.CODETYPE.Values ().Length);
+			Assert.Equal ("QR_CODE", Barcode2DWithSoft.CODETYPE.ValueOf ("QR_CODE").Value);
+			Assert.True (scanner.Close ());
+		}
+
+		[Fact]
 		public void Barcode2DWithSoftScansToItsCallbackAndHonoursEnableBarcode ()
 		{
 #pragma warning disable CS0618
@@ -146,6 +197,15 @@ namespace Tests
 			Assert.Equal (0, reader.GetProperty (DecodeReader.SymbolProperty.SymQrEnable, 1));
 			reader.StartScanning ();
 			Assert.Equal ((-1, 0, null), callbacks.Next ());
+
+			// The decode timeout the caller sets is how long a scan waits for a code.
+			reader.SetProperty (DecodeReader.SymbolProperty.SymQrEnable, 1);
+			Assert.Equal (0, reader.SetProperty (DecodeReader.DecodeOptions.DecodeTimeout, 1500));
+			Imager.Remove ();
+			reader.StartScanning ();
+			System.Threading.Thread.Sleep (700);
+			Imager.Present ("LATE", Imager.Qr);
+			Assert.Equal ("LATE", callbacks.Next ().text);
 			reader.DisconnectDecoderLibrary ();
 			Assert.Equal (-1, reader.SetProperty (DecodeReader.SymbolProperty.SymQrEnable, 1));
 		}

@@ -58,6 +58,23 @@ namespace Java.Interop.Vm
 	[JavaClass ("java/lang/String")]
 	sealed class JavaString : JavaObject { }
 
+	/// <summary>java/lang/Integer: a boxed int, as Java lists hold them.</summary>
+	[JavaClass ("java/lang/Integer")]
+	public sealed class JavaInteger : JavaObject
+	{
+		readonly int value;
+
+		public JavaInteger (int value) { this.value = value; }
+
+		public int intValue () => value;
+
+		public override string toString () => value.ToString ();
+
+		public override int hashCode () => value;
+
+		public override bool equals (object o) => o is JavaInteger i && i.value == value;
+	}
+
 	/// <summary>java/lang/Enum: the base of the stand-in Java enums, whose constants are public
 	/// static fields and whose values() lists them.</summary>
 	[JavaClass ("java/lang/Enum")]

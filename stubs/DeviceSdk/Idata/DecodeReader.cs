@@ -1,7 +1,8 @@
 // Stand-in: the vendor SDK's Java class com/idata/scanner/decoder/DecodeReader and its callback,
 // over the simulated imager (DeviceSdk.Simulator.Imager). Symbologies are switched by their
 // SymbolProperty numbers (CODE128 19, EAN13 31, QR 77) and reported by their SymbologyID (3, 10, 17);
-// a decode that reads nothing reports symbology -1 and length 0.
+// a decode that reads nothing reports symbology -1 and length 0. A scan waits for a code as long as
+// the DECODE_TIMEOUT property (1004) says, else the imager's decode timeout.
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -16,6 +17,9 @@ namespace DeviceSdk.Idata
 		static readonly Dictionary<string, (int id, int enableProperty)> symbologies = new Dictionary<string, (int, int)> {
 			[Imager.Code128] = (3, 19), [Imager.Ean13] = (10, 31), [Imager.Qr] = (17, 77),
 		};
+
+		/// <summary>The DecodeOptions property of how long a scan waits for a code, in milliseconds.</summary>
+		const int DECODE_TIMEOUT = 1004;
 
 		readonly object sync = new object ();
 		readonly Dictionary<int, int> properties = new Dictionary<int, int> ();
@@ -61,7 +65,7 @@ namespace DeviceSdk.Idata
 				return;
 			cancelled = false;
 			new Thread (() => {
-				var read = Imager.Decode (Accepts, () => cancelled || !connected);
+				var read = Imager.Decode (Accepts, () => cancelled || !connected, getProperty (DECODE_TIMEOUT, -1));
 				int id = -1, length = 0;
 				byte[] data = null;
 				if (read is var (symbology, bytes)) {

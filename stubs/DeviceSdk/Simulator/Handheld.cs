@@ -1,4 +1,4 @@
-// Stand-in: the handheld's own small parts, simulated: its model and SDK version, the scan engine's
+// Stand-in: the handheld's own small parts, simulated: its model, SDK and Android version, the scan engine's
 // enable line and low-level resources, the auxiliary light, and the USB/UART routing of the
 // fingerprint module.
 using System.Collections.Generic;
@@ -10,6 +10,9 @@ namespace DeviceSdk.Simulator
 		public static string Model { get; set; } = "HT-1";
 
 		public static string SdkVersion { get; set; } = "1.0.0";
+
+		/// <summary>The Android API level the handheld runs (24 is Android 7.0).</summary>
+		public static int AndroidApiLevel { get; set; } = 27;
 
 		/// <summary>Whether the scan engine's trigger is enabled (NativeLib scanEnable/scanDisable).</summary>
 		public static bool ScanEnabled { get; internal set; } = true;

@@ -1,10 +1,13 @@
 // Stand-in: the vendor SDK's Java class com/zebra/adc/decoder/BarCodeReader, its Parameters and its
 // callbacks, over the simulated imager (DeviceSdk.Simulator.Imager). Symbologies are enabled by
 // their parameter numbers (CODE128 8, EAN13 3, QR 293), and a decode reports the symbology by that
-// number. Only the reader's decoding, parameter, picture and viewfinder calls are simulated.
+// number. The camera's Parameters start from the imager camera's own (Imager.Camera); the display,
+// focus and lock calls keep what they are given and change nothing else.
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using DeviceSdk.Simulator;
 using Java.Interop.Vm;
@@ -22,11 +25,13 @@ namespace DeviceSdk.Zebra
 
 		readonly object sync = new object ();
 		readonly Dictionary<int, string> parameters = new Dictionary<int, string> ();
-		Parameters cameraParameters = new Parameters ();
-		JavaObject decodeCallback;
-		volatile bool cancelled, released;
-		int decodeCount;
+		Parameters cameraParameters = Parameters.Of (Imager.Camera);
+		JavaObject decodeCallback, previewDisplay;
+		volatile bool cancelled, released, previewing;
+		bool displayed = true;
+		int decodeCount, displayOrientation, autoFocusDelayLow, autoFocusDelayHigh;
 		byte[] lastImage;
+		static bool backgroundThreadCallback;
 
 		public BarCodeReader () => setDefaultParameters ();
 
@@ -41,7 +46,14 @@ namespace DeviceSdk.Zebra
 
 		public static BarCodeReader open (int readerId, [JavaType ("Landroid/content/Context;")] JavaObject context) => open (readerId);
 
-		public void release () => released = true;
+		public void release ()
+		{
+			released = true;
+			previewing = false;
+		}
+
+		/// <summary>Loads a firmware file into the engine: BCR_SUCCESS (0), or -1 when there is no such file.</summary>
+		public int FWUpdate (string path, bool b1, bool b2) => Imager.LoadFirmware (path) < 0 ? -1 : 0;
 
 		public void setDefaultParameters ()
 		{
@@ -138,7 +150,41 @@ namespace DeviceSdk.Zebra
 
 		public void startVideoCapture ([JavaType ("Lcom/zebra/adc/decoder/BarCodeReader$VideoCallback;")] JavaObject callback) => startViewFinder (callback);
 
-		public void stopPreview () { }
+		public void startPreview () => previewing = !released;
+
+		public void stopPreview () => previewing = false;
+
+		public bool previewEnabled () => previewing;
+
+		public void @lock () { }
+
+		public void unlock () { }
+
+		public void reconnect () { }
+
+		/// <summary>No preview callback is bound, so the buffers given are not filled.</summary>
+		public void addCallbackBuffer (byte[] buffer) { }
+
+		public void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) => previewDisplay = holder;
+
+		public void setPreviewDisplay2 ([JavaType ("Landroid/view/Surface;")] JavaObject surface) => previewDisplay = surface;
+
+		public void setDisplayMode () => displayed = true;
+
+		public void setNoDisplayMode () => displayed = false;
+
+		public void setDisplayOrientation (int degrees) => displayOrientation = degrees;
+
+		public static void setBackgroundThreadCallback (bool background) => backgroundThreadCallback = background;
+
+		public void setAutoFocusDelay (int low, int high) => (autoFocusDelayLow, autoFocusDelayHigh) = (low, high);
+
+		public void cancelAutoFocus () { }
+
+		/// <summary>The zoom moves at once: the zoom parameter becomes the value asked for.</summary>
+		public void startSmoothZoom (int value) => cameraParameters.setZoom (value);
+
+		public void stopSmoothZoom () { }
 
 		public Parameters getParameters () => Parameters.Copy (cameraParameters);
 
@@ -169,7 +215,8 @@ namespace DeviceSdk.Zebra
 			void onVideoFrame (int format, int width, int height, byte[] data, BarCodeReader reader);
 		}
 
-		/// <summary>The camera settings as key=value pairs, flattened as "k1=v1;k2=v2".</summary>
+		/// <summary>The camera settings as key=value pairs, flattened as "k1=v1;k2=v2"; the typed
+		/// accessors read and write the same pairs.</summary>
 		[JavaClass ("com/zebra/adc/decoder/BarCodeReader$Parameters")]
 		public class Parameters : JavaObject
 		{
@@ -180,6 +227,14 @@ namespace DeviceSdk.Zebra
 				var p = new Parameters ();
 				if (from != null)
 					p.unflatten (from.flatten ());
+				return p;
+			}
+
+			internal static Parameters Of (IDictionary<string, string> pairs)
+			{
+				var p = new Parameters ();
+				foreach (var kv in pairs)
+					p.set (kv.Key, kv.Value);
 				return p;
 			}
 
@@ -201,6 +256,99 @@ namespace DeviceSdk.Zebra
 			}
 
 			public void dump () { }
+
+			static string Text (object value) => Convert.ToString (value, CultureInfo.InvariantCulture);
+			float Float (string key) => float.TryParse (get (key), NumberStyles.Float, CultureInfo.InvariantCulture, out var f) ? f : 0;
+			string[] Items (string key) => get (key)?.Split (',', StringSplitOptions.RemoveEmptyEntries);
+			JavaArrayList Strings (string key) => Items (key) is string[] items ? new JavaArrayList (items) : null;
+			JavaArrayList Ints (string key) => Items (key) is string[] items ? new JavaArrayList (items.Select (i => (object) new JavaInteger (int.Parse (i)))) : null;
+
+			public string getAntibanding () => get ("antibanding");
+			public void setAntibanding (string value) => set ("antibanding", value);
+			public string getColorEffect () => get ("effect");
+			public void setColorEffect (string value) => set ("effect", value);
+			public string getFlashMode () => get ("flash-mode");
+			public void setFlashMode (string value) => set ("flash-mode", value);
+			public string getFocusMode () => get ("focus-mode");
+			public void setFocusMode (string value) => set ("focus-mode", value);
+			public string getSceneMode () => get ("scene-mode");
+			public void setSceneMode (string value) => set ("scene-mode", value);
+			public string getWhiteBalance () => get ("whitebalance");
+			public void setWhiteBalance (string value) => set ("whitebalance", value);
+
+			public int getZoom () => getInt ("zoom");
+			public void setZoom (int value) => set ("zoom", value);
+			public int getMaxZoom () => getInt ("max-zoom");
+			public bool isZoomSupported () => get ("zoom-supported") == "true";
+			public bool isSmoothZoomSupported () => get ("smooth-zoom-supported") == "true";
+			public int getExposureCompensation () => getInt ("exposure-compensation");
+			public void setExposureCompensation (int value) => set ("exposure-compensation", value);
+			public int getMinExposureCompensation () => getInt ("min-exposure-compensation");
+			public int getMaxExposureCompensation () => getInt ("max-exposure-compensation");
+			public float getExposureCompensationStep () => Float ("exposure-compensation-step");
+			public int getJpegQuality () => getInt ("jpeg-quality");
+			public void setJpegQuality (int value) => set ("jpeg-quality", value);
+			public int getJpegThumbnailQuality () => getInt ("jpeg-thumbnail-quality");
+			public void setJpegThumbnailQuality (int value) => set ("jpeg-thumbnail-quality", value);
+			public void setJpegThumbnailSize (int width, int height) => set ("jpeg-thumbnail-size", width + "x" + height);
+			public int getPictureFormat () => getInt ("picture-format");
+			public void setPictureFormat (int value) => set ("picture-format", value);
+			public void setPictureSize (int width, int height) => set ("picture-size", width + "x" + height);
+			public int getPreviewFormat () => getInt ("preview-format");
+			public void setPreviewFormat (int value) => set ("preview-format", value);
+			public void setPreviewSize (int width, int height) => set ("preview-size", width + "x" + height);
+			public int getPreviewFrameRate () => getInt ("preview-frame-rate");
+			public void setPreviewFrameRate (int value) => set ("preview-frame-rate", value);
+			public void setPreviewFpsRange (int min, int max) => set ("preview-fps-range", min + "," + max);
+			public void setRotation (int value) => set ("rotation", value);
+			public void setNoDisplayMode (int value) => set ("no-display-mode", value);
+			public float getFocalLength () => Float ("focal-length");
+			public float getHorizontalViewAngle () => Float ("horizontal-view-angle");
+			public float getVerticalViewAngle () => Float ("vertical-view-angle");
+
+			public void setGpsLatitude (double value) => set ("gps-latitude", Text (value));
+			public void setGpsLongitude (double value) => set ("gps-longitude", Text (value));
+			public void setGpsAltitude (double value) => set ("gps-altitude", Text (value));
+			public void setGpsTimestamp (long value) => set ("gps-timestamp", Text (value));
+			public void setGpsProcessingMethod (string value) => set ("gps-processing-method", value);
+
+			public void removeGpsData ()
+			{
+				foreach (var key in values.Keys.Where (k => k.StartsWith ("gps-")).ToList ())
+					values.Remove (key);
+			}
+
+			/// <summary>Near, optimal and far focus distances, in metres, into the array given.</summary>
+			public void getFocusDistances (float[] distances)
+			{
+				var items = Items ("focus-distances") ?? new string [0];
+				for (int i = 0; i < items.Length && i < distances.Length; i++)
+					distances [i] = float.Parse (items [i], CultureInfo.InvariantCulture);
+			}
+
+			/// <summary>The preview's minimum and maximum frame rates (frames per 1000 s) into the array given.</summary>
+			public void getPreviewFpsRange (int[] range)
+			{
+				var items = Items ("preview-fps-range") ?? new string [0];
+				for (int i = 0; i < items.Length && i < range.Length; i++)
+					range [i] = int.Parse (items [i]);
+			}
+
+			public IJavaList getZoomRatios () => Ints ("zoom-ratios");
+			public IJavaList getSupportedAntibanding () => Strings ("antibanding-values");
+			public IJavaList getSupportedColorEffects () => Strings ("effect-values");
+			public IJavaList getSupportedFlashModes () => Strings ("flash-mode-values");
+			public IJavaList getSupportedFocusModes () => Strings ("focus-mode-values");
+			public IJavaList getSupportedSceneModes () => Strings ("scene-mode-values");
+			public IJavaList getSupportedWhiteBalance () => Strings ("whitebalance-values");
+			public IJavaList getSupportedPictureFormats () => Ints ("picture-format-values");
+			public IJavaList getSupportedPreviewFormats () => Ints ("preview-format-values");
+			public IJavaList getSupportedPreviewFrameRates () => Ints ("preview-frame-rate-values");
+
+			/// <summary>Each supported (min,max) frame-rate range as an int array.</summary>
+			public IJavaList getSupportedPreviewFpsRange () => get ("preview-fps-range-values") is string ranges
+				? new JavaArrayList (Regex.Matches (ranges, @"\((-?\d+),(-?\d+)\)").Select (m => (object) new [] { int.Parse (m.Groups [1].Value), int.Parse (m.Groups [2].Value) }))
+				: null;
 		}
 	}
 }

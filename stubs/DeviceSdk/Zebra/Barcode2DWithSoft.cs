@@ -1,8 +1,9 @@
 // Stand-in: the vendor SDK's Java classes com/zebra/adc/decoder/Barcode2DWithSoft (with its
 // callbacks and enums) and SymbologyConfiguration$BarcodeSymbologyID, and com/hsm/barcode's Decoder
 // and SymbologyConfig, over the simulated imager (DeviceSdk.Simulator.Imager). A scan reports the
-// symbology by its BarcodeSymbologyID ordinal. The IA400S engine decodes only once licensed, and
-// this stand-in accepts no licence.
+// symbology by its BarcodeSymbologyID ordinal. The engine fitted is Imager.Engine; the IA400S engine
+// decodes only once licensed, and this stand-in accepts no licence. The camera and display calls keep
+// what they are given and read it back; CODETYPE's getValue is the constant's name.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -21,13 +22,11 @@ namespace DeviceSdk.Zebra
 		readonly Dictionary<int, string> parameters = new Dictionary<int, string> ();
 		readonly HashSet<string> enabled = new HashSet<string> (SymbologyConfiguration.BarcodeSymbologyID.values ().Select (v => v.Symbology));
 		readonly Hsm.Decoder decoder = new Hsm.Decoder ();
-		JavaObject scanCallback;
-		volatile bool cancelled;
-		bool powerOn, licensed;
-		int timeoutMs = -1;
-
-		/// <summary>The engine fitted, by its HardwareType name.</summary>
-		public static string Engine { get; set; } = "MOTO";
+		JavaObject scanCallback, previewDisplay;
+		volatile bool cancelled, handsFree;
+		bool powerOn, licensed, displayed = true;
+		int timeoutMs = -1, cameraState, scannerState;
+		static int scannerCameraId = -1;
 
 		public static Barcode2DWithSoft getInstance ()
 		{
@@ -54,7 +53,33 @@ namespace DeviceSdk.Zebra
 
 		public virtual void setPowerOn (bool on) => powerOn = on;
 
-		public virtual HardwareType getHardwareType () => HardwareType.valueOf (Engine);
+		public virtual HardwareType getHardwareType () => HardwareType.valueOf (Imager.Engine);
+
+		/// <summary>Whether the handheld runs a later Android than 7.0.</summary>
+		public static bool isUpAndroid7 () => Handheld.AndroidApiLevel > 24;
+
+		/// <summary>The scanner's camera id as the system knows it: -1 until one is written.</summary>
+		public static int getScannerIdFromCamera ([JavaType ("Landroid/content/Context;")] JavaObject context) => scannerCameraId;
+
+		public static int getScannerIdFromCamera2 ([JavaType ("Landroid/content/Context;")] JavaObject context) => scannerCameraId;
+
+		public virtual int readScannerCameraId () => scannerCameraId;
+
+		public virtual void writeScannerCameraId (int id) => scannerCameraId = id;
+
+		public virtual int readCameraState () => cameraState;
+
+		public virtual void writeCameraState (int state) => cameraState = state;
+
+		public virtual void writeScannerState (int state) => scannerState = state;
+
+		public virtual void setNoDisplayMode () => displayed = false;
+
+		public virtual void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) => previewDisplay = holder;
+
+		/// <summary>Loads a firmware file into the engine: the items upgraded (the file is one; an
+		/// empty file none), or -1 when there is no such file.</summary>
+		public virtual int fWUpdate (string path, bool b1, bool b2) => Math.Min (Imager.LoadFirmware (path), 1);
 
 		public virtual Hsm.Decoder getDecoder () => decoder;
 
@@ -125,6 +150,11 @@ namespace DeviceSdk.Zebra
 
 		public virtual void setScanCallback ([JavaType ("Lcom/zebra/adc/decoder/Barcode2DWithSoft$ScanCallback;")] JavaObject callback) => scanCallback = callback;
 
+		bool Accepts (string symbology) { lock (sync) return enabled.Contains (symbology) && (Imager.Engine != "IA400S" || licensed); }
+
+		void Report (string symbology, byte[] data) =>
+			scanCallback?.Call ("onScanComplete", "(II[B)V", SymbologyConfiguration.BarcodeSymbologyID.Of (symbology).ordinal (), data.Length, data);
+
 		/// <summary>Decodes on the engine's thread; the scan callback gets the code, or length 0.</summary>
 		public virtual void scan ()
 		{
@@ -132,13 +162,35 @@ namespace DeviceSdk.Zebra
 				return;
 			cancelled = false;
 			new Thread (() => {
-				bool Accepts (string symbology) { lock (sync) return enabled.Contains (symbology) && (Engine != "IA400S" || licensed); }
 				var read = Imager.Decode (Accepts, () => cancelled, timeoutMs);
 				if (read is var (symbology, data))
-					scanCallback?.Call ("onScanComplete", "(II[B)V", SymbologyConfiguration.BarcodeSymbologyID.Of (symbology).ordinal (), data.Length, data);
+					Report (symbology, data);
 				else
 					scanCallback?.Call ("onScanComplete", "(II[B)V", 0, 0, null);
 			}) { IsBackground = true }.Start ();
+		}
+
+		/// <summary>Reads, on the engine's thread, each code presented to the imager once, to the scan
+		/// callback, until stopHandsFree or close.</summary>
+		public virtual bool startHandsFree ()
+		{
+			if (!powerOn || handsFree)
+				return false;
+			handsFree = true;
+			new Thread (() => {
+				long last = 0;
+				while (handsFree && powerOn)
+					if (Imager.Decode (Accepts, () => !handsFree || !powerOn, int.MaxValue, ref last) is var (symbology, data))
+						Report (symbology, data);
+			}) { IsBackground = true }.Start ();
+			return true;
+		}
+
+		public virtual bool stopHandsFree ()
+		{
+			var was = handsFree;
+			handsFree = false;
+			return was;
 		}
 
 		public virtual void stopScan () => cancelled = true;
@@ -175,6 +227,28 @@ namespace DeviceSdk.Zebra
 		public interface VideoCallback
 		{
 			void onVideoFrame (int format, int width, int height, byte[] data);
+		}
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$CODETYPE")]
+		public sealed class CODETYPE : JavaEnum
+		{
+			static readonly string[] names = { "AZTEC", "C11", "C128", "C39", "C93", "CODEBLOCK_F", "DATA_MATRIX", "EAN_13", "EAN_8",
+				"GS1_DATABAR", "HAXIN", "I25", "MATRIX_25", "MAXICODE", "MICROPDF", "MSI", "PDF417", "QR_CODE", "STRAIGHT_25",
+				"TELEPEN", "TRIOPTIC", "UPC_A", "UPC_E" };
+			static readonly CODETYPE[] all = names.Select ((n, i) => new CODETYPE (n, i)).ToArray ();
+
+			public static CODETYPE AZTEC = all [0], C11 = all [1], C128 = all [2], C39 = all [3], C93 = all [4], CODEBLOCK_F = all [5],
+				DATA_MATRIX = all [6], EAN_13 = all [7], EAN_8 = all [8], GS1_DATABAR = all [9], HAXIN = all [10], I25 = all [11],
+				MATRIX_25 = all [12], MAXICODE = all [13], MICROPDF = all [14], MSI = all [15], PDF417 = all [16], QR_CODE = all [17],
+				STRAIGHT_25 = all [18], TELEPEN = all [19], TRIOPTIC = all [20], UPC_A = all [21], UPC_E = all [22];
+
+			CODETYPE (string name, int ordinal) : base (name, ordinal) { }
+
+			public string getValue () => name ();
+
+			public static CODETYPE[] values () => (CODETYPE[]) all.Clone ();
+
+			public static CODETYPE valueOf (string name) => ValueOf (all, name);
 		}
 
 		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$HardwareType")]

@@ -114,6 +114,8 @@ namespace Java.Lang
 	public sealed class Integer : Object
 	{
 		internal Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public int IntValue () => JNIEnv.CallIntMethod (Handle, JNIEnv.GetMethodID (JNIEnv.FindClass ("java/lang/Integer"), "intValue", "()I"));
 	}
 
 	public class Throwable : System.Exception

@@ -101,6 +101,8 @@ namespace Android.Runtime
 				var element = JNIEnv.CallObjectMethod (Handle, Method ("get", "(I)Ljava/lang/Object;"), new JValue (index));
 				if (typeof (T) == typeof (string))
 					return (T) (object) JNIEnv.GetString (element, JniHandleOwnership.TransferLocalRef);
+				if (typeof (T).IsArray)
+					return (T) (object) JNIEnv.GetArray (element, JniHandleOwnership.TransferLocalRef, typeof (T).GetElementType ());
 				return (T) Java.Lang.Object.GetObject (element, JniHandleOwnership.TransferLocalRef, typeof (T));
 			}
 			set => throw new NotSupportedException ();
