@@ -85,6 +85,16 @@ namespace DeviceSdk.Idata
 
 		public virtual byte[] getPreviewImage () => Imager.Picture.pixels;
 
+		/// <summary>The holders of the property numbers and symbology ids, constants only.</summary>
+		[JavaClass ("com/idata/scanner/decoder/DecodeReader$DecodeOptions")]
+		public class DecodeOptions : JavaObject { }
+
+		[JavaClass ("com/idata/scanner/decoder/DecodeReader$SymbolProperty")]
+		public class SymbolProperty : JavaObject { }
+
+		[JavaClass ("com/idata/scanner/decoder/DecodeReader$SymbologyID")]
+		public class SymbologyID : JavaObject { }
+
 		[JavaClass ("com/idata/scanner/decoder/DecodeReader$DecodeCallback")]
 		public interface DecodeCallback
 		{

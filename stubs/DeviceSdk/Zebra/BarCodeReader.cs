@@ -197,6 +197,13 @@ namespace DeviceSdk.Zebra
 			return p;
 		}
 
+		/// <summary>The holders of the parameter numbers and values, constants only.</summary>
+		[JavaClass ("com/zebra/adc/decoder/BarCodeReader$ParamNum")]
+		public class ParamNum : JavaObject { }
+
+		[JavaClass ("com/zebra/adc/decoder/BarCodeReader$ParamVal")]
+		public class ParamVal : JavaObject { }
+
 		[JavaClass ("com/zebra/adc/decoder/BarCodeReader$DecodeCallback")]
 		public interface DecodeCallback
 		{

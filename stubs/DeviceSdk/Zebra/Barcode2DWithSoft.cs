@@ -211,6 +211,16 @@ namespace DeviceSdk.Zebra
 
 		public virtual void stopPreview () { }
 
+		/// <summary>The holders of the parameter and property numbers and values, constants only.</summary>
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$ScanerParamNum")]
+		public class ScanerParamNum : JavaObject { }
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$ScanerParamVal")]
+		public class ScanerParamVal : JavaObject { }
+
+		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$ScanerPropertyNum")]
+		public class ScanerPropertyNum : JavaObject { }
+
 		[JavaClass ("com/zebra/adc/decoder/Barcode2DWithSoft$ScanCallback")]
 		public interface ScanCallback
 		{
