@@ -69,10 +69,6 @@ namespace Java.Interop.Vm
 		public int intValue () => value;
 
 		public override string toString () => value.ToString ();
-
-		public override int hashCode () => value;
-
-		public override bool equals (object o) => o is JavaInteger i && i.value == value;
 	}
 
 	/// <summary>java/lang/Enum: the base of the stand-in Java enums, whose constants are public

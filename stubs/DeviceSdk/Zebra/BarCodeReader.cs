@@ -2,7 +2,7 @@
 // callbacks, over the simulated imager (DeviceSdk.Simulator.Imager). Symbologies are enabled by
 // their parameter numbers (CODE128 8, EAN13 3, QR 293), and a decode reports the symbology by that
 // number. The camera's Parameters start from the imager camera's own (Imager.Camera); the display,
-// focus and lock calls keep what they are given and change nothing else.
+// focus and lock calls change nothing here.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -26,12 +26,10 @@ namespace DeviceSdk.Zebra
 		readonly object sync = new object ();
 		readonly Dictionary<int, string> parameters = new Dictionary<int, string> ();
 		Parameters cameraParameters = Parameters.Of (Imager.Camera);
-		JavaObject decodeCallback, previewDisplay;
+		JavaObject decodeCallback;
 		volatile bool cancelled, released, previewing;
-		bool displayed = true;
-		int decodeCount, displayOrientation, autoFocusDelayLow, autoFocusDelayHigh;
+		int decodeCount;
 		byte[] lastImage;
-		static bool backgroundThreadCallback;
 
 		public BarCodeReader () => setDefaultParameters ();
 
@@ -165,19 +163,19 @@ namespace DeviceSdk.Zebra
 		/// <summary>No preview callback is bound, so the buffers given are not filled.</summary>
 		public void addCallbackBuffer (byte[] buffer) { }
 
-		public void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) => previewDisplay = holder;
+		public void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) { }
 
-		public void setPreviewDisplay2 ([JavaType ("Landroid/view/Surface;")] JavaObject surface) => previewDisplay = surface;
+		public void setPreviewDisplay2 ([JavaType ("Landroid/view/Surface;")] JavaObject surface) { }
 
-		public void setDisplayMode () => displayed = true;
+		public void setDisplayMode () { }
 
-		public void setNoDisplayMode () => displayed = false;
+		public void setNoDisplayMode () { }
 
-		public void setDisplayOrientation (int degrees) => displayOrientation = degrees;
+		public void setDisplayOrientation (int degrees) { }
 
-		public static void setBackgroundThreadCallback (bool background) => backgroundThreadCallback = background;
+		public static void setBackgroundThreadCallback (bool background) { }
 
-		public void setAutoFocusDelay (int low, int high) => (autoFocusDelayLow, autoFocusDelayHigh) = (low, high);
+		public void setAutoFocusDelay (int low, int high) { }
 
 		public void cancelAutoFocus () { }
 

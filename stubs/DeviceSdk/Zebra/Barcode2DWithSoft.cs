@@ -2,8 +2,8 @@
 // callbacks and enums) and SymbologyConfiguration$BarcodeSymbologyID, and com/hsm/barcode's Decoder
 // and SymbologyConfig, over the simulated imager (DeviceSdk.Simulator.Imager). A scan reports the
 // symbology by its BarcodeSymbologyID ordinal. The engine fitted is Imager.Engine; the IA400S engine
-// decodes only once licensed, and this stand-in accepts no licence. The camera and display calls keep
-// what they are given and read it back; CODETYPE's getValue is the constant's name.
+// decodes only once licensed, and this stand-in accepts no licence. The camera id and state written
+// read back; the display calls change nothing here. CODETYPE's getValue is the constant's name.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -22,10 +22,10 @@ namespace DeviceSdk.Zebra
 		readonly Dictionary<int, string> parameters = new Dictionary<int, string> ();
 		readonly HashSet<string> enabled = new HashSet<string> (SymbologyConfiguration.BarcodeSymbologyID.values ().Select (v => v.Symbology));
 		readonly Hsm.Decoder decoder = new Hsm.Decoder ();
-		JavaObject scanCallback, previewDisplay;
+		JavaObject scanCallback;
 		volatile bool cancelled, handsFree;
-		bool powerOn, licensed, displayed = true;
-		int timeoutMs = -1, cameraState, scannerState;
+		bool powerOn, licensed;
+		int timeoutMs = -1, cameraState;
 		static int scannerCameraId = -1;
 
 		public static Barcode2DWithSoft getInstance ()
@@ -71,11 +71,11 @@ namespace DeviceSdk.Zebra
 
 		public virtual void writeCameraState (int state) => cameraState = state;
 
-		public virtual void writeScannerState (int state) => scannerState = state;
+		public virtual void writeScannerState (int state) { }
 
-		public virtual void setNoDisplayMode () => displayed = false;
+		public virtual void setNoDisplayMode () { }
 
-		public virtual void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) => previewDisplay = holder;
+		public virtual void setPreviewDisplay ([JavaType ("Landroid/view/SurfaceHolder;")] JavaObject holder) { }
 
 		/// <summary>Loads a firmware file into the engine: the items upgraded (the file is one; an
 		/// empty file none), or -1 when there is no such file.</summary>
