@@ -111,7 +111,7 @@ namespace Barcode1D_demo
                 // StopScan is called.
                 Thread.Sleep(100);
                 //停止
-                barcode.StopScan();
+                if (barcode != null) barcode.StopScan();
                 return true;
             }
 
@@ -216,7 +216,7 @@ namespace Barcode1D_demo
               {
                   // Runs off the UI thread, so the scan thread starts only after Open succeeds;
                   // when Barcode1D.Instance failed in OnCreate, barcode stays null here.
-                  if (mContext.barcode.Open())
+                  if (mContext.barcode != null && mContext.barcode.Open())
                   {
                       mContext.StartScanThread();//开启扫描线程
                       return "OK";
