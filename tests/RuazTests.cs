@@ -66,17 +66,21 @@ namespace Tests
 		}
 
 		[Fact]
-		public void MethodAttributesLeftOutKeepEarlierValuesAndEmptyObjectsKeepsObjects ()
+		public void MethodAttributesLeftOutKeepEarlierValuesAndEmptyObjectsGiveNone ()
 		{
 			var read = new MethodPart ();
 			read.setAction (1);
 			read.setFacadeCode ("Old");
 			read.addObject (Obj ("a", "b"));
-			read.buildPart (On ("<method facade=\"4\"><objects/></method>"));
+			var reader = On ("<root><method facade=\"4\"><objects/></method><next/></root>");
+			reader.Read ();
+			read.buildPart (reader);
 			Assert.Equal ("1", read.getAction ().ToString ());
 			Assert.Equal ("4", read.getFacade ().ToString ());
 			Assert.Equal ("Old", read.getFacadeCode ());
-			Assert.Single (read.getObjects ());
+			Assert.Empty (read.getObjects ());
+			Assert.True (reader.Read ());
+			Assert.Equal ("next", reader.Name);
 
 			read.buildPart (On ("<method><objects></objects></method>"));
 			Assert.Empty (read.getObjects ());
@@ -93,7 +97,9 @@ namespace Tests
 			Assert.Equal (("bool", "true"), (read.getObject ().getType (), read.getObject ().getValue ()));
 
 			var empty = new ResponsePart ();
-			empty.buildPart (On (Write (new ResponsePart ())));
+			var reader = On ("<root>" + Write (new ResponsePart ()) + "<object><type>t</type></object></root>");
+			reader.Read ();
+			empty.buildPart (reader);
 			Assert.Null (empty.getObject ());
 			var emptyObject = new ResponsePart ();
 			emptyObject.buildPart (On ("<response><object/></response>"));

@@ -97,9 +97,13 @@ namespace ru.az.Terminal.Transport
 			{
 				if (reader.NodeType == XmlNodeType.Element && reader.Name == OBJECTS)
 				{
-					// An empty objects element returns at once, so the closing method tag is left
-					// unread and objects stays as it was.
-					if (reader.IsEmptyElement) return;
+					// An empty objects element gives a zero-length array, and reading goes on
+					// to the closing method tag.
+					if (reader.IsEmptyElement)
+					{
+						this.objects = new MethodObject[0];
+						continue;
+					}
 					System.Collections.ArrayList lst = new System.Collections.ArrayList();
 					while (reader.Read())
 					{

@@ -26,7 +26,7 @@ namespace ru.az.Terminal.Transport
 
 		public void buildPart(XmlReader reader)
 		{
-			if (reader.Name != NAME) return;
+			if (reader.Name != NAME || reader.IsEmptyElement) return;
 			while (reader.Read())
 			{
 				// If several object elements appear, only the last one read is kept.
