@@ -546,11 +546,11 @@ namespace Com.Dawn.Decoderapijni {
 
         /// <java-name>MSG_INIT_DONE</java-name>
         [global::Android.Runtime.Register ("MSG_INIT_DONE")]
-        public const int MsgInitDone = (int) 5652;
+        public const int MsgInitDone = 5652;
 
         /// <java-name>MSG_INIT_FIRMWARE_UPGRADE</java-name>
         [global::Android.Runtime.Register ("MSG_INIT_FIRMWARE_UPGRADE")]
-        public const int MsgInitFirmwareUpgrade = (int) 5653;
+        public const int MsgInitFirmwareUpgrade = 5653;
         static Delegate? cb_updataOCRCodeEnable_Ljava_lang_String_Ljava_lang_String_;
         static Delegate GetUpdataOCRCodeEnable_Ljava_lang_String_Ljava_lang_String_Handler ()
         {

@@ -1923,98 +1923,98 @@ namespace Com.Dawn.Decoderapijni {
 		}
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_GET_HIGHLIGHT_FRAMES']"
 		[Register ("JNI_IOCTRL_GET_HIGHLIGHT_FRAMES")]
-		public const int JniIoctrlGetHighlightFrames = (int) 714;
+		public const int JniIoctrlGetHighlightFrames = 714;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_GET_HIGHLIGHT_SUPPORT']"
 		[Register ("JNI_IOCTRL_GET_HIGHLIGHT_SUPPORT")]
-		public const int JniIoctrlGetHighlightSupport = (int) 710;
+		public const int JniIoctrlGetHighlightSupport = 710;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_GET_SCAN_ILLUMINATION_ON_OFF']"
 		[Register ("JNI_IOCTRL_GET_SCAN_ILLUMINATION_ON_OFF")]
-		public const int JniIoctrlGetScanIlluminationOnOff = (int) 711;
+		public const int JniIoctrlGetScanIlluminationOnOff = 711;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_RESET_ALL_CODE_SETTINGS']"
 		[Register ("JNI_IOCTRL_RESET_ALL_CODE_SETTINGS")]
-		public const int JniIoctrlResetAllCodeSettings = (int) 763;
+		public const int JniIoctrlResetAllCodeSettings = 763;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SETUP_BRIGHTNESS']"
 		[Register ("JNI_IOCTRL_SETUP_BRIGHTNESS")]
-		public const int JniIoctrlSetupBrightness = (int) 717;
+		public const int JniIoctrlSetupBrightness = 717;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SETUP_EXPOSURE']"
 		[Register ("JNI_IOCTRL_SETUP_EXPOSURE")]
-		public const int JniIoctrlSetupExposure = (int) 715;
+		public const int JniIoctrlSetupExposure = 715;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SETUP_GAIN']"
 		[Register ("JNI_IOCTRL_SETUP_GAIN")]
-		public const int JniIoctrlSetupGain = (int) 716;
+		public const int JniIoctrlSetupGain = 716;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SETUP_LIGHTTIME']"
 		[Register ("JNI_IOCTRL_SETUP_LIGHTTIME")]
-		public const int JniIoctrlSetupLighttime = (int) 718;
+		public const int JniIoctrlSetupLighttime = 718;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_CONTEXT']"
 		[Register ("JNI_IOCTRL_SET_CONTEXT")]
-		public const int JniIoctrlSetContext = (int) 754;
+		public const int JniIoctrlSetContext = 754;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_DECODE_IMG']"
 		[Register ("JNI_IOCTRL_SET_DECODE_IMG")]
-		public const int JniIoctrlSetDecodeImg = (int) 751;
+		public const int JniIoctrlSetDecodeImg = 751;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_HIGHLIGHT_FRAMES']"
 		[Register ("JNI_IOCTRL_SET_HIGHLIGHT_FRAMES")]
-		public const int JniIoctrlSetHighlightFrames = (int) 713;
+		public const int JniIoctrlSetHighlightFrames = 713;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_HIGHLIGHT_SUPPORT']"
 		[Register ("JNI_IOCTRL_SET_HIGHLIGHT_SUPPORT")]
-		public const int JniIoctrlSetHighlightSupport = (int) 712;
+		public const int JniIoctrlSetHighlightSupport = 712;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_MULTICODE_SEPARATOR']"
 		[Register ("JNI_IOCTRL_SET_MULTICODE_SEPARATOR")]
-		public const int JniIoctrlSetMulticodeSeparator = (int) 704;
+		public const int JniIoctrlSetMulticodeSeparator = 704;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_SCAN_ILLUMINATION_ON_OFF']"
 		[Register ("JNI_IOCTRL_SET_SCAN_ILLUMINATION_ON_OFF")]
-		public const int JniIoctrlSetScanIlluminationOnOff = (int) 762;
+		public const int JniIoctrlSetScanIlluminationOnOff = 762;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_IOCTRL_SET_SCAN_TIMEOUT']"
 		[Register ("JNI_IOCTRL_SET_SCAN_TIMEOUT")]
-		public const int JniIoctrlSetScanTimeout = (int) 761;
+		public const int JniIoctrlSetScanTimeout = 761;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='JNI_SOFTENGINE_IOCTRL_SET_CAMERA_ID']"
 		[Register ("JNI_SOFTENGINE_IOCTRL_SET_CAMERA_ID")]
-		public const int JniSoftengineIoctrlSetCameraId = (int) 766;
+		public const int JniSoftengineIoctrlSetCameraId = 766;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_DEC_CANCEL']"
 		[Register ("SCN_EVENT_DEC_CANCEL")]
-		public const int ScnEventDecCancel = (int) 2;
+		public const int ScnEventDecCancel = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_DEC_SUCC']"
 		[Register ("SCN_EVENT_DEC_SUCC")]
-		public const int ScnEventDecSucc = (int) 1;
+		public const int ScnEventDecSucc = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_DEC_TIMEOUT']"
 		[Register ("SCN_EVENT_DEC_TIMEOUT")]
-		public const int ScnEventDecTimeout = (int) 4;
+		public const int ScnEventDecTimeout = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_ERROR']"
 		[Register ("SCN_EVENT_ERROR")]
-		public const int ScnEventError = (int) 5;
+		public const int ScnEventError = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_NONE']"
 		[Register ("SCN_EVENT_NONE")]
-		public const int ScnEventNone = (int) 0;
+		public const int ScnEventNone = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_NO_IMAGE']"
 		[Register ("SCN_EVENT_NO_IMAGE")]
-		public const int ScnEventNoImage = (int) 3;
+		public const int ScnEventNoImage = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_SCANNER_FAIL']"
 		[Register ("SCN_EVENT_SCANNER_FAIL")]
-		public const int ScnEventScannerFail = (int) 7;
+		public const int ScnEventScannerFail = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/field[@name='SCN_EVENT_SCANNER_OVERHEAT']"
 		[Register ("SCN_EVENT_SCANNER_OVERHEAT")]
-		public const int ScnEventScannerOverheat = (int) 6;
+		public const int ScnEventScannerOverheat = 6;
 	}
 }

@@ -882,615 +882,615 @@ namespace Com.Zebra.Adc.Decoder
 		public class ParamNum : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='AIMID_SUPP_FORMAT']"
 			[Register ("AIMID_SUPP_FORMAT")]
-			public const short AimidSuppFormat = (short) 672;
+			public const short AimidSuppFormat = 672;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='AIMMODEHANDSFREE']"
 			[Register ("AIMMODEHANDSFREE")]
-			public const short Aimmodehandsfree = (short) 590;
+			public const short Aimmodehandsfree = 590;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='AZTEC']"
 			[Register ("AZTEC")]
-			public const short Aztec = (short) 574;
+			public const short Aztec = 574;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='AZTEC_INVERSE']"
 			[Register ("AZTEC_INVERSE")]
-			public const short AztecInverse = (short) 589;
+			public const short AztecInverse = 589;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='BOOKLAND']"
 			[Register ("BOOKLAND")]
-			public const short Bookland = (short) 83;
+			public const short Bookland = 83;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='BOOKLAND_FORMAT']"
 			[Register ("BOOKLAND_FORMAT")]
-			public const short BooklandFormat = (short) 576;
+			public const short BooklandFormat = 576;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C11_CHK_TYPE']"
 			[Register ("C11_CHK_TYPE")]
-			public const short C11ChkType = (short) 52;
+			public const short C11ChkType = 52;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C11_LEN1']"
 			[Register ("C11_LEN1")]
-			public const short C11Len1 = (short) 28;
+			public const short C11Len1 = 28;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C11_LEN2']"
 			[Register ("C11_LEN2")]
-			public const short C11Len2 = (short) 29;
+			public const short C11Len2 = 29;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C128_LEN1']"
 			[Register ("C128_LEN1")]
-			public const short C128Len1 = (short) 209;
+			public const short C128Len1 = 209;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C128_LEN2']"
 			[Register ("C128_LEN2")]
-			public const short C128Len2 = (short) 210;
+			public const short C128Len2 = 210;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C25']"
 			[Register ("C25")]
-			public const short C25 = (short) 408;
+			public const short C25 = 408;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C32_PREFIX']"
 			[Register ("C32_PREFIX")]
-			public const short C32Prefix = (short) 231;
+			public const short C32Prefix = 231;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C39_CHK_EN']"
 			[Register ("C39_CHK_EN")]
-			public const short C39ChkEn = (short) 48;
+			public const short C39ChkEn = 48;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C39_FULL_ASCII']"
 			[Register ("C39_FULL_ASCII")]
-			public const short C39FullAscii = (short) 17;
+			public const short C39FullAscii = 17;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C39_LEN1']"
 			[Register ("C39_LEN1")]
-			public const short C39Len1 = (short) 18;
+			public const short C39Len1 = 18;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C39_LEN2']"
 			[Register ("C39_LEN2")]
-			public const short C39Len2 = (short) 19;
+			public const short C39Len2 = 19;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C93_LEN1']"
 			[Register ("C93_LEN1")]
-			public const short C93Len1 = (short) 26;
+			public const short C93Len1 = 26;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='C93_LEN2']"
 			[Register ("C93_LEN2")]
-			public const short C93Len2 = (short) 27;
+			public const short C93Len2 = 27;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CBR_LEN1']"
 			[Register ("CBR_LEN1")]
-			public const short CbrLen1 = (short) 24;
+			public const short CbrLen1 = 24;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CBR_LEN2']"
 			[Register ("CBR_LEN2")]
-			public const short CbrLen2 = (short) 25;
+			public const short CbrLen2 = 25;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CCAB_ENABLE']"
 			[Register ("CCAB_ENABLE")]
-			public const short CcabEnable = (short) 342;
+			public const short CcabEnable = 342;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CCC_ENABLE']"
 			[Register ("CCC_ENABLE")]
-			public const short CccEnable = (short) 341;
+			public const short CccEnable = 341;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CELL_DISPLAY_MODE']"
 			[Register ("CELL_DISPLAY_MODE")]
-			public const short CellDisplayMode = (short) 716;
+			public const short CellDisplayMode = 716;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CHECK_ISBT_TABLE']"
 			[Register ("CHECK_ISBT_TABLE")]
-			public const short CheckIsbtTable = (short) 578;
+			public const short CheckIsbtTable = 578;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CLSI']"
 			[Register ("CLSI")]
-			public const short Clsi = (short) 54;
+			public const short Clsi = 54;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODABAR']"
 			[Register ("CODABAR")]
-			public const short Codabar = (short) 7;
+			public const short Codabar = 7;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODE11']"
 			[Register ("CODE11")]
-			public const short Code11 = (short) 10;
+			public const short Code11 = 10;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODE128']"
 			[Register ("CODE128")]
-			public const short Code128 = (short) 8;
+			public const short Code128 = 8;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODE32']"
 			[Register ("CODE32")]
-			public const short Code32 = (short) 86;
+			public const short Code32 = 86;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODE39']"
 			[Register ("CODE39")]
-			public const short Code39 = (short) 0;
+			public const short Code39 = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='CODE93']"
 			[Register ("CODE93")]
-			public const short Code93 = (short) 9;
+			public const short Code93 = 9;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='COUPON']"
 			[Register ("COUPON")]
-			public const short Coupon = (short) 85;
+			public const short Coupon = 85;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='COUPON_REPORT']"
 			[Register ("COUPON_REPORT")]
-			public const short CouponReport = (short) 730;
+			public const short CouponReport = 730;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='D25']"
 			[Register ("D25")]
-			public const short D25 = (short) 5;
+			public const short D25 = 5;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='D25_LEN1']"
 			[Register ("D25_LEN1")]
-			public const short D25Len1 = (short) 20;
+			public const short D25Len1 = 20;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='D25_LEN2']"
 			[Register ("D25_LEN2")]
-			public const short D25Len2 = (short) 21;
+			public const short D25Len2 = 21;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='DATABAR_LIM_SEC_LEV']"
 			[Register ("DATABAR_LIM_SEC_LEV")]
-			public const short DatabarLimSecLev = (short) 728;
+			public const short DatabarLimSecLev = 728;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='DATAMATRIX']"
 			[Register ("DATAMATRIX")]
-			public const short Datamatrix = (short) 292;
+			public const short Datamatrix = 292;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='DATAMATRIX_INVERSE']"
 			[Register ("DATAMATRIX_INVERSE")]
-			public const short DatamatrixInverse = (short) 588;
+			public const short DatamatrixInverse = 588;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='DEMOTE_RSS']"
 			[Register ("DEMOTE_RSS")]
-			public const short DemoteRss = (short) 397;
+			public const short DemoteRss = 397;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EAN128']"
 			[Register ("EAN128")]
-			public const short Ean128 = (short) 14;
+			public const short Ean128 = 14;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EAN13']"
 			[Register ("EAN13")]
-			public const short Ean13 = (short) 3;
+			public const short Ean13 = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EAN8']"
 			[Register ("EAN8")]
-			public const short Ean8 = (short) 4;
+			public const short Ean8 = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EAN8_TO_13']"
 			[Register ("EAN8_TO_13")]
-			public const short Ean8To13 = (short) 39;
+			public const short Ean8To13 = 39;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EMUL_EAN128']"
 			[Register ("EMUL_EAN128")]
-			public const short EmulEan128 = (short) 123;
+			public const short EmulEan128 = 123;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='EMUL_UCCEAN128']"
 			[Register ("EMUL_UCCEAN128")]
-			public const short EmulUccean128 = (short) 427;
+			public const short EmulUccean128 = 427;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ENABLE_HANXIN']"
 			[Register ("ENABLE_HANXIN")]
-			public const short EnableHanxin = (short) 1167;
+			public const short EnableHanxin = 1167;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='FULL_READ_MODE']"
 			[Register ("FULL_READ_MODE")]
-			public const short FullReadMode = (short) 901;
+			public const short FullReadMode = 901;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='HANXIN_INVERSE']"
 			[Register ("HANXIN_INVERSE")]
-			public const short HanxinInverse = (short) 1168;
+			public const short HanxinInverse = 1168;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='I25']"
 			[Register ("I25")]
-			public const short I25 = (short) 6;
+			public const short I25 = 6;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='I25_CHK_TYPE']"
 			[Register ("I25_CHK_TYPE")]
-			public const short I25ChkType = (short) 49;
+			public const short I25ChkType = 49;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='I25_LEN1']"
 			[Register ("I25_LEN1")]
-			public const short I25Len1 = (short) 22;
+			public const short I25Len1 = 22;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='I25_LEN2']"
 			[Register ("I25_LEN2")]
-			public const short I25Len2 = (short) 23;
+			public const short I25Len2 = 23;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='I25_TO_EAN13']"
 			[Register ("I25_TO_EAN13")]
-			public const short I25ToEan13 = (short) 82;
+			public const short I25ToEan13 = 82;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMAGE_SIG_JPEG_QUALITY']"
 			[Register ("IMAGE_SIG_JPEG_QUALITY")]
-			public const short ImageSigJpegQuality = (short) 421;
+			public const short ImageSigJpegQuality = 421;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_AIM_MODE']"
 			[Register ("IMG_AIM_MODE")]
-			public const short ImgAimMode = (short) 306;
+			public const short ImgAimMode = 306;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_AIM_SNAPSHOT']"
 			[Register ("IMG_AIM_SNAPSHOT")]
-			public const short ImgAimSnapshot = (short) 300;
+			public const short ImgAimSnapshot = 300;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_BPP']"
 			[Register ("IMG_BPP")]
-			public const short ImgBpp = (short) 303;
+			public const short ImgBpp = 303;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_CROP']"
 			[Register ("IMG_CROP")]
-			public const short ImgCrop = (short) 301;
+			public const short ImgCrop = 301;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_CROP_BOT']"
 			[Register ("IMG_CROP_BOT")]
-			public const short ImgCropBot = (short) 317;
+			public const short ImgCropBot = 317;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_CROP_LEFT']"
 			[Register ("IMG_CROP_LEFT")]
-			public const short ImgCropLeft = (short) 316;
+			public const short ImgCropLeft = 316;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_CROP_RIGHT']"
 			[Register ("IMG_CROP_RIGHT")]
-			public const short ImgCropRight = (short) 318;
+			public const short ImgCropRight = 318;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_CROP_TOP']"
 			[Register ("IMG_CROP_TOP")]
-			public const short ImgCropTop = (short) 315;
+			public const short ImgCropTop = 315;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_ENHANCEMENT']"
 			[Register ("IMG_ENHANCEMENT")]
-			public const short ImgEnhancement = (short) 564;
+			public const short ImgEnhancement = 564;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_FILE_FORMAT']"
 			[Register ("IMG_FILE_FORMAT")]
-			public const short ImgFileFormat = (short) 304;
+			public const short ImgFileFormat = 304;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_ILLUM']"
 			[Register ("IMG_ILLUM")]
-			public const short ImgIllum = (short) 298;
+			public const short ImgIllum = 298;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_IMAGE_ILLUM']"
 			[Register ("IMG_IMAGE_ILLUM")]
-			public const short ImgImageIllum = (short) 361;
+			public const short ImgImageIllum = 361;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_JPEG_QUAL']"
 			[Register ("IMG_JPEG_QUAL")]
-			public const short ImgJpegQual = (short) 305;
+			public const short ImgJpegQual = 305;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_MOTIONILLUM']"
 			[Register ("IMG_MOTIONILLUM")]
-			public const short ImgMotionillum = (short) 762;
+			public const short ImgMotionillum = 762;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_SIG_BPP']"
 			[Register ("IMG_SIG_BPP")]
-			public const short ImgSigBpp = (short) 314;
+			public const short ImgSigBpp = 314;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_SIG_FMT']"
 			[Register ("IMG_SIG_FMT")]
-			public const short ImgSigFmt = (short) 313;
+			public const short ImgSigFmt = 313;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_SNAPTIMEOUT']"
 			[Register ("IMG_SNAPTIMEOUT")]
-			public const short ImgSnaptimeout = (short) 323;
+			public const short ImgSnaptimeout = 323;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_SUBSAMPLE']"
 			[Register ("IMG_SUBSAMPLE")]
-			public const short ImgSubsample = (short) 302;
+			public const short ImgSubsample = 302;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='IMG_VIDEOVF']"
 			[Register ("IMG_VIDEOVF")]
-			public const short ImgVideovf = (short) 324;
+			public const short ImgVideovf = 324;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ISBT_128']"
 			[Register ("ISBT_128")]
-			public const short Isbt128 = (short) 84;
+			public const short Isbt128 = 84;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ISBT_CONCAT_MODE']"
 			[Register ("ISBT_CONCAT_MODE")]
-			public const short IsbtConcatMode = (short) 577;
+			public const short IsbtConcatMode = 577;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ISBT_MAX_TRY']"
 			[Register ("ISBT_MAX_TRY")]
-			public const short IsbtMaxTry = (short) 223;
+			public const short IsbtMaxTry = 223;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ISSN_EAN_EN']"
 			[Register ("ISSN_EAN_EN")]
-			public const short IssnEanEn = (short) 617;
+			public const short IssnEanEn = 617;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='K35']"
 			[Register ("K35")]
-			public const short K35 = (short) 581;
+			public const short K35 = 581;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='LASER_OFF_PRIM']"
 			[Register ("LASER_OFF_PRIM")]
-			public const short LaserOffPrim = (short) 137;
+			public const short LaserOffPrim = 137;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='LASER_ON_PRIM']"
 			[Register ("LASER_ON_PRIM")]
-			public const short LaserOnPrim = (short) 136;
+			public const short LaserOnPrim = 136;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='LIN_SEC_LEV']"
 			[Register ("LIN_SEC_LEV")]
-			public const short LinSecLev = (short) 78;
+			public const short LinSecLev = 78;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MARGIN_RATIO']"
 			[Register ("MARGIN_RATIO")]
-			public const short MarginRatio = (short) 381;
+			public const short MarginRatio = 381;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_CHK_EN']"
 			[Register ("MATRIX_25_CHK_EN")]
-			public const short Matrix25ChkEn = (short) 622;
+			public const short Matrix25ChkEn = 622;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_EN']"
 			[Register ("MATRIX_25_EN")]
-			public const short Matrix25En = (short) 618;
+			public const short Matrix25En = 618;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_LEN1']"
 			[Register ("MATRIX_25_LEN1")]
-			public const short Matrix25Len1 = (short) 619;
+			public const short Matrix25Len1 = 619;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_LEN2']"
 			[Register ("MATRIX_25_LEN2")]
-			public const short Matrix25Len2 = (short) 620;
+			public const short Matrix25Len2 = 620;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_REDUN']"
 			[Register ("MATRIX_25_REDUN")]
-			public const short Matrix25Redun = (short) 621;
+			public const short Matrix25Redun = 621;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MATRIX_25_XMIT_CHK']"
 			[Register ("MATRIX_25_XMIT_CHK")]
-			public const short Matrix25XmitChk = (short) 623;
+			public const short Matrix25XmitChk = 623;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MAXICODE']"
 			[Register ("MAXICODE")]
-			public const short Maxicode = (short) 294;
+			public const short Maxicode = 294;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MIRROR_IMAGE']"
 			[Register ("MIRROR_IMAGE")]
-			public const short MirrorImage = (short) 537;
+			public const short MirrorImage = 537;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MSI']"
 			[Register ("MSI")]
-			public const short Msi = (short) 11;
+			public const short Msi = 11;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MSI_CHK_1_2']"
 			[Register ("MSI_CHK_1_2")]
-			public const short MsiChk12 = (short) 50;
+			public const short MsiChk12 = 50;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MSI_CHK_SCHEME']"
 			[Register ("MSI_CHK_SCHEME")]
-			public const short MsiChkScheme = (short) 51;
+			public const short MsiChkScheme = 51;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MSI_LEN1']"
 			[Register ("MSI_LEN1")]
-			public const short MsiLen1 = (short) 30;
+			public const short MsiLen1 = 30;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MSI_LEN2']"
 			[Register ("MSI_LEN2")]
-			public const short MsiLen2 = (short) 31;
+			public const short MsiLen2 = 31;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='MULTI_DECODE']"
 			[Register ("MULTI_DECODE")]
-			public const short MultiDecode = (short) 900;
+			public const short MultiDecode = 900;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='NOTIS']"
 			[Register ("NOTIS")]
-			public const short Notis = (short) 55;
+			public const short Notis = 55;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='NUM_BR_TO_READ']"
 			[Register ("NUM_BR_TO_READ")]
-			public const short NumBrToRead = (short) 902;
+			public const short NumBrToRead = 902;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='ONE_D_INVERSE']"
 			[Register ("ONE_D_INVERSE")]
-			public const short OneDInverse = (short) 586;
+			public const short OneDInverse = 586;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='PDF']"
 			[Register ("PDF")]
-			public const short Pdf = (short) 15;
+			public const short Pdf = 15;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='PICKLIST_MODE']"
 			[Register ("PICKLIST_MODE")]
-			public const short PicklistMode = (short) 402;
+			public const short PicklistMode = 402;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POSTAL_AUS']"
 			[Register ("POSTAL_AUS")]
-			public const short PostalAus = (short) 291;
+			public const short PostalAus = 291;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POSTAL_DUTCH']"
 			[Register ("POSTAL_DUTCH")]
-			public const short PostalDutch = (short) 326;
+			public const short PostalDutch = 326;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POSTAL_JAP']"
 			[Register ("POSTAL_JAP")]
-			public const short PostalJap = (short) 290;
+			public const short PostalJap = 290;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_AUS_FMT']"
 			[Register ("POST_AUS_FMT")]
-			public const short PostAusFmt = (short) 718;
+			public const short PostAusFmt = 718;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_UK']"
 			[Register ("POST_UK")]
-			public const short PostUk = (short) 91;
+			public const short PostUk = 91;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_UK_PARITY']"
 			[Register ("POST_UK_PARITY")]
-			public const short PostUkParity = (short) 96;
+			public const short PostUkParity = 96;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_US1']"
 			[Register ("POST_US1")]
-			public const short PostUs1 = (short) 89;
+			public const short PostUs1 = 89;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_US2']"
 			[Register ("POST_US2")]
-			public const short PostUs2 = (short) 90;
+			public const short PostUs2 = 90;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_US3']"
 			[Register ("POST_US3")]
-			public const short PostUs3 = (short) 592;
+			public const short PostUs3 = 592;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_US4']"
 			[Register ("POST_US4")]
-			public const short PostUs4 = (short) 611;
+			public const short PostUs4 = 611;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='POST_US_PARITY']"
 			[Register ("POST_US_PARITY")]
-			public const short PostUsParity = (short) 95;
+			public const short PostUsParity = 95;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='PRIM_TRIG_MODE']"
 			[Register ("PRIM_TRIG_MODE")]
-			public const short PrimTrigMode = (short) 138;
+			public const short PrimTrigMode = 138;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='QRCODE']"
 			[Register ("QRCODE")]
-			public const short Qrcode = (short) 293;
+			public const short Qrcode = 293;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='QR_INVERSE']"
 			[Register ("QR_INVERSE")]
-			public const short QrInverse = (short) 587;
+			public const short QrInverse = 587;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='RETRIEVE_LAST_DECODE']"
 			[Register ("RETRIEVE_LAST_DECODE")]
-			public const short RetrieveLastDecode = (short) 905;
+			public const short RetrieveLastDecode = 905;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='RSS_14']"
 			[Register ("RSS_14")]
-			public const short Rss14 = (short) 338;
+			public const short Rss14 = 338;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='RSS_EXP']"
 			[Register ("RSS_EXP")]
-			public const short RssExp = (short) 340;
+			public const short RssExp = 340;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='RSS_LIM']"
 			[Register ("RSS_LIM")]
-			public const short RssLim = (short) 339;
+			public const short RssLim = 339;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SECURITY_LEVEL']"
 			[Register ("SECURITY_LEVEL")]
-			public const short SecurityLevel = (short) 1121;
+			public const short SecurityLevel = 1121;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SIGCAP_HEIGHT']"
 			[Register ("SIGCAP_HEIGHT")]
-			public const short SigcapHeight = (short) 367;
+			public const short SigcapHeight = 367;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SIGCAP_WIDTH']"
 			[Register ("SIGCAP_WIDTH")]
-			public const short SigcapWidth = (short) 366;
+			public const short SigcapWidth = 366;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SIGNATURE']"
 			[Register ("SIGNATURE")]
-			public const short Signature = (short) 93;
+			public const short Signature = 93;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SUPPS']"
 			[Register ("SUPPS")]
-			public const short Supps = (short) 16;
+			public const short Supps = 16;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SUPP_REDUN']"
 			[Register ("SUPP_REDUN")]
-			public const short SuppRedun = (short) 80;
+			public const short SuppRedun = 80;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SUPP_USER_1']"
 			[Register ("SUPP_USER_1")]
-			public const short SuppUser1 = (short) 579;
+			public const short SuppUser1 = 579;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='SUPP_USER_2']"
 			[Register ("SUPP_USER_2")]
-			public const short SuppUser2 = (short) 580;
+			public const short SuppUser2 = 580;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='TCIF']"
 			[Register ("TCIF")]
-			public const short Tcif = (short) 371;
+			public const short Tcif = 371;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='TRIOPTIC']"
 			[Register ("TRIOPTIC")]
-			public const short Trioptic = (short) 13;
+			public const short Trioptic = 13;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCA']"
 			[Register ("UPCA")]
-			public const short Upca = (short) 1;
+			public const short Upca = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCA_CHK']"
 			[Register ("UPCA_CHK")]
-			public const short UpcaChk = (short) 40;
+			public const short UpcaChk = 40;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCA_PREAM']"
 			[Register ("UPCA_PREAM")]
-			public const short UpcaPream = (short) 34;
+			public const short UpcaPream = 34;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE']"
 			[Register ("UPCE")]
-			public const short Upce = (short) 2;
+			public const short Upce = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE1']"
 			[Register ("UPCE1")]
-			public const short Upce1 = (short) 12;
+			public const short Upce1 = 12;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE1_CHK']"
 			[Register ("UPCE1_CHK")]
-			public const short Upce1Chk = (short) 42;
+			public const short Upce1Chk = 42;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE1_PREAM']"
 			[Register ("UPCE1_PREAM")]
-			public const short Upce1Pream = (short) 36;
+			public const short Upce1Pream = 36;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE1_TO_A']"
 			[Register ("UPCE1_TO_A")]
-			public const short Upce1ToA = (short) 38;
+			public const short Upce1ToA = 38;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE_CHK']"
 			[Register ("UPCE_CHK")]
-			public const short UpceChk = (short) 41;
+			public const short UpceChk = 41;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE_PREAM']"
 			[Register ("UPCE_PREAM")]
-			public const short UpcePream = (short) 35;
+			public const short UpcePream = 35;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPCE_TO_A']"
 			[Register ("UPCE_TO_A")]
-			public const short UpceToA = (short) 37;
+			public const short UpceToA = 37;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPC_COMPOSITE']"
 			[Register ("UPC_COMPOSITE")]
-			public const short UpcComposite = (short) 344;
+			public const short UpcComposite = 344;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPC_SEC_LEV']"
 			[Register ("UPC_SEC_LEV")]
-			public const short UpcSecLev = (short) 77;
+			public const short UpcSecLev = 77;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UPDF']"
 			[Register ("UPDF")]
-			public const short Updf = (short) 227;
+			public const short Updf = 227;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='UQR_EN']"
 			[Register ("UQR_EN")]
-			public const short UqrEn = (short) 573;
+			public const short UqrEn = 573;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='VIDEO_SUBSMAPLE']"
 			[Register ("VIDEO_SUBSMAPLE")]
-			public const short VideoSubsmaple = (short) 761;
+			public const short VideoSubsmaple = 761;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_C11_CHK']"
 			[Register ("XMIT_C11_CHK")]
-			public const short XmitC11Chk = (short) 47;
+			public const short XmitC11Chk = 47;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_C39_CHK']"
 			[Register ("XMIT_C39_CHK")]
-			public const short XmitC39Chk = (short) 43;
+			public const short XmitC39Chk = 43;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_CODE_ID']"
 			[Register ("XMIT_CODE_ID")]
-			public const short XmitCodeId = (short) 45;
+			public const short XmitCodeId = 45;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_I25_CHK']"
 			[Register ("XMIT_I25_CHK")]
-			public const short XmitI25Chk = (short) 44;
+			public const short XmitI25Chk = 44;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_MSI_CHK']"
 			[Register ("XMIT_MSI_CHK")]
-			public const short XmitMsiChk = (short) 46;
+			public const short XmitMsiChk = 46;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamNum']/field[@name='XMIT_NO_READ']"
 			[Register ("XMIT_NO_READ")]
-			public const short XmitNoRead = (short) 94;
+			public const short XmitNoRead = 94;
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader$ParamNum", typeof (ParamNum));
 
@@ -1545,207 +1545,207 @@ namespace Com.Zebra.Adc.Decoder
 		public class ParamVal : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='AIM_OFF']"
 			[Register ("AIM_OFF")]
-			public const sbyte AimOff = (sbyte) 0;
+			public const sbyte AimOff = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='AIM_ON']"
 			[Register ("AIM_ON")]
-			public const sbyte AimOn = (sbyte) 1;
+			public const sbyte AimOn = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='AIM_ON_ALWAYS']"
 			[Register ("AIM_ON_ALWAYS")]
-			public const sbyte AimOnAlways = (sbyte) 2;
+			public const sbyte AimOnAlways = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='AUTO_AIM']"
 			[Register ("AUTO_AIM")]
-			public const sbyte AutoAim = (sbyte) 9;
+			public const sbyte AutoAim = 9;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='HANDSFREE']"
 			[Register ("HANDSFREE")]
-			public const sbyte Handsfree = (sbyte) 7;
+			public const sbyte Handsfree = 7;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_BPP_1']"
 			[Register ("IMG_BPP_1")]
-			public const sbyte ImgBpp1 = (sbyte) 0;
+			public const sbyte ImgBpp1 = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_BPP_4']"
 			[Register ("IMG_BPP_4")]
-			public const sbyte ImgBpp4 = (sbyte) 1;
+			public const sbyte ImgBpp4 = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_BPP_8']"
 			[Register ("IMG_BPP_8")]
-			public const sbyte ImgBpp8 = (sbyte) 2;
+			public const sbyte ImgBpp8 = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_ENHANCE_CUSTOM']"
 			[Register ("IMG_ENHANCE_CUSTOM")]
-			public const sbyte ImgEnhanceCustom = (sbyte) 4;
+			public const sbyte ImgEnhanceCustom = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_ENHANCE_HIGH']"
 			[Register ("IMG_ENHANCE_HIGH")]
-			public const sbyte ImgEnhanceHigh = (sbyte) 3;
+			public const sbyte ImgEnhanceHigh = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_ENHANCE_LOW']"
 			[Register ("IMG_ENHANCE_LOW")]
-			public const sbyte ImgEnhanceLow = (sbyte) 1;
+			public const sbyte ImgEnhanceLow = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_ENHANCE_MED']"
 			[Register ("IMG_ENHANCE_MED")]
-			public const sbyte ImgEnhanceMed = (sbyte) 2;
+			public const sbyte ImgEnhanceMed = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_ENHANCE_OFF']"
 			[Register ("IMG_ENHANCE_OFF")]
-			public const sbyte ImgEnhanceOff = (sbyte) 0;
+			public const sbyte ImgEnhanceOff = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_FORMAT_BMP']"
 			[Register ("IMG_FORMAT_BMP")]
-			public const sbyte ImgFormatBmp = (sbyte) 3;
+			public const sbyte ImgFormatBmp = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_FORMAT_JPEG']"
 			[Register ("IMG_FORMAT_JPEG")]
-			public const sbyte ImgFormatJpeg = (sbyte) 1;
+			public const sbyte ImgFormatJpeg = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_FORMAT_TIFF']"
 			[Register ("IMG_FORMAT_TIFF")]
-			public const sbyte ImgFormatTiff = (sbyte) 4;
+			public const sbyte ImgFormatTiff = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_SUBSAMPLE_FACTOR_1']"
 			[Register ("IMG_SUBSAMPLE_FACTOR_1")]
-			public const sbyte ImgSubsampleFactor1 = (sbyte) 0;
+			public const sbyte ImgSubsampleFactor1 = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_SUBSAMPLE_FACTOR_2']"
 			[Register ("IMG_SUBSAMPLE_FACTOR_2")]
-			public const sbyte ImgSubsampleFactor2 = (sbyte) 1;
+			public const sbyte ImgSubsampleFactor2 = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_SUBSAMPLE_FACTOR_3']"
 			[Register ("IMG_SUBSAMPLE_FACTOR_3")]
-			public const sbyte ImgSubsampleFactor3 = (sbyte) 2;
+			public const sbyte ImgSubsampleFactor3 = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='IMG_SUBSAMPLE_FACTOR_4']"
 			[Register ("IMG_SUBSAMPLE_FACTOR_4")]
-			public const sbyte ImgSubsampleFactor4 = (sbyte) 3;
+			public const sbyte ImgSubsampleFactor4 = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='INVERSE_AUTOD']"
 			[Register ("INVERSE_AUTOD")]
-			public const sbyte InverseAutod = (sbyte) 2;
+			public const sbyte InverseAutod = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='INVERSE_ONLY']"
 			[Register ("INVERSE_ONLY")]
-			public const sbyte InverseOnly = (sbyte) 1;
+			public const sbyte InverseOnly = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='ISBT_CONCAT_AUTOD']"
 			[Register ("ISBT_CONCAT_AUTOD")]
-			public const sbyte IsbtConcatAutod = (sbyte) 2;
+			public const sbyte IsbtConcatAutod = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='ISBT_CONCAT_NONE']"
 			[Register ("ISBT_CONCAT_NONE")]
-			public const sbyte IsbtConcatNone = (sbyte) 0;
+			public const sbyte IsbtConcatNone = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='ISBT_CONCAT_ONLY']"
 			[Register ("ISBT_CONCAT_ONLY")]
-			public const sbyte IsbtConcatOnly = (sbyte) 1;
+			public const sbyte IsbtConcatOnly = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='LEVEL']"
 			[Register ("LEVEL")]
-			public const sbyte Level = (sbyte) 0;
+			public const sbyte Level = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='MIRROR_ALWAYS']"
 			[Register ("MIRROR_ALWAYS")]
-			public const sbyte MirrorAlways = (sbyte) 1;
+			public const sbyte MirrorAlways = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='MIRROR_AUTO']"
 			[Register ("MIRROR_AUTO")]
-			public const sbyte MirrorAuto = (sbyte) 2;
+			public const sbyte MirrorAuto = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='MIRROR_NEVER']"
 			[Register ("MIRROR_NEVER")]
-			public const sbyte MirrorNever = (sbyte) 0;
+			public const sbyte MirrorNever = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='PDF_CWLEN_ZERO_OK']"
 			[Register ("PDF_CWLEN_ZERO_OK")]
-			public const sbyte PdfCwlenZeroOk = (sbyte) 1;
+			public const sbyte PdfCwlenZeroOk = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='PDF_SECURITY_STRICT']"
 			[Register ("PDF_SECURITY_STRICT")]
-			public const sbyte PdfSecurityStrict = (sbyte) 0;
+			public const sbyte PdfSecurityStrict = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='PICKLIST_ALWAYS']"
 			[Register ("PICKLIST_ALWAYS")]
-			public const sbyte PicklistAlways = (sbyte) 1;
+			public const sbyte PicklistAlways = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='PICKLIST_NEVER']"
 			[Register ("PICKLIST_NEVER")]
-			public const sbyte PicklistNever = (sbyte) 0;
+			public const sbyte PicklistNever = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='PICKLIST_OUT_OF_SCANSTAND']"
 			[Register ("PICKLIST_OUT_OF_SCANSTAND")]
-			public const sbyte PicklistOutOfScanstand = (sbyte) 1;
+			public const sbyte PicklistOutOfScanstand = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='REGULAR_ONLY']"
 			[Register ("REGULAR_ONLY")]
-			public const sbyte RegularOnly = (sbyte) 0;
+			public const sbyte RegularOnly = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_378_379']"
 			[Register ("SUPP_378_379")]
-			public const sbyte Supp378379 = (sbyte) 4;
+			public const sbyte Supp378379 = 4;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_414_419_434_439']"
 			[Register ("SUPP_414_419_434_439")]
-			public const sbyte Supp414419434439 = (sbyte) 6;
+			public const sbyte Supp414419434439 = 6;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_491']"
 			[Register ("SUPP_491")]
-			public const sbyte Supp491 = (sbyte) 8;
+			public const sbyte Supp491 = 8;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_977']"
 			[Register ("SUPP_977")]
-			public const sbyte Supp977 = (sbyte) 7;
+			public const sbyte Supp977 = 7;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_978_979']"
 			[Register ("SUPP_978_979")]
-			public const sbyte Supp978979 = (sbyte) 5;
+			public const sbyte Supp978979 = 5;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_AUTOD']"
 			[Register ("SUPP_AUTOD")]
-			public const sbyte SuppAutod = (sbyte) 2;
+			public const sbyte SuppAutod = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_NONE']"
 			[Register ("SUPP_NONE")]
-			public const sbyte SuppNone = (sbyte) 0;
+			public const sbyte SuppNone = 0;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_ONLY']"
 			[Register ("SUPP_ONLY")]
-			public const sbyte SuppOnly = (sbyte) 1;
+			public const sbyte SuppOnly = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_PROG_1']"
 			[Register ("SUPP_PROG_1")]
-			public const sbyte SuppProg1 = (sbyte) 9;
+			public const sbyte SuppProg1 = 9;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_PROG_1_AND_2']"
 			[Register ("SUPP_PROG_1_AND_2")]
-			public const sbyte SuppProg1And2 = (sbyte) 10;
+			public const sbyte SuppProg1And2 = 10;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_SMART']"
 			[Register ("SUPP_SMART")]
-			public const sbyte SuppSmart = (sbyte) 3;
+			public const sbyte SuppSmart = 3;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_SMART_PLUS_1']"
 			[Register ("SUPP_SMART_PLUS_1")]
-			public const sbyte SuppSmartPlus1 = (sbyte) 11;
+			public const sbyte SuppSmartPlus1 = 11;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='SUPP_SMART_PLUS_1_2']"
 			[Register ("SUPP_SMART_PLUS_1_2")]
-			public const sbyte SuppSmartPlus12 = (sbyte) 12;
+			public const sbyte SuppSmartPlus12 = 12;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='UPC_ALWAYS']"
 			[Register ("UPC_ALWAYS")]
-			public const sbyte UpcAlways = (sbyte) 1;
+			public const sbyte UpcAlways = 1;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='UPC_AUTOD']"
 			[Register ("UPC_AUTOD")]
-			public const sbyte UpcAutod = (sbyte) 2;
+			public const sbyte UpcAutod = 2;
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader$ParamVal']/field[@name='UPC_NEVER']"
 			[Register ("UPC_NEVER")]
-			public const sbyte UpcNever = (sbyte) 0;
+			public const sbyte UpcNever = 0;
 
 			static readonly JniPeerMembers _members = new XAPeerMembers ("com/zebra/adc/decoder/BarCodeReader$ParamVal", typeof (ParamVal));
 
