@@ -89,8 +89,7 @@ public class NativeLib : global::Java.Lang.Object {
 		global::Android.Content.Context? p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
 		string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer)!;
 		string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer)!;
-		int __ret = __this.SetLowLevelResourcesToEVL (p0, p1, p2);
-		return __ret;
+		return __this.SetLowLevelResourcesToEVL (p0, p1, p2);
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.fenravex']/class[@name='NativeLib']/method[@name='SetLowLevelResourcesToEVL' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
@@ -107,8 +106,7 @@ public class NativeLib : global::Java.Lang.Object {
 			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 			__args [1] = new JniArgumentValue (native_p1);
 			__args [2] = new JniArgumentValue (native_p2);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method ("SetLowLevelResourcesToEVL.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)I", this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method ("SetLowLevelResourcesToEVL.(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)I", this, __args);
 		} finally {
 			// The finally block frees both string refs even if the Java call throws, so a failing
 			// call does not leak local refs.
@@ -134,8 +132,7 @@ public class NativeLib : global::Java.Lang.Object {
 	static int n_ScanDisable (IntPtr jnienv, IntPtr native__this)
 	{
 		global::Com.Fenravex.NativeLib __this = global::Java.Lang.Object.GetObject<global::Com.Fenravex.NativeLib> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		int __ret = __this.ScanDisable ();
-		return __ret;
+		return __this.ScanDisable ();
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.fenravex']/class[@name='NativeLib']/method[@name='scanDisable' and count(parameter)=0]"
@@ -146,8 +143,7 @@ public class NativeLib : global::Java.Lang.Object {
 		// arguments and a Java int result.
 		const string __id = "scanDisable.()I";
 		try {
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		} finally {
 		}
 	}
@@ -162,8 +158,7 @@ public class NativeLib : global::Java.Lang.Object {
 	static int n_ScanEnable (IntPtr jnienv, IntPtr native__this)
 	{
 		global::Com.Fenravex.NativeLib __this = global::Java.Lang.Object.GetObject<global::Com.Fenravex.NativeLib> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-		int __ret = __this.ScanEnable ();
-		return __ret;
+		return __this.ScanEnable ();
 	}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.fenravex']/class[@name='NativeLib']/method[@name='scanEnable' and count(parameter)=0]"
@@ -174,8 +169,7 @@ public class NativeLib : global::Java.Lang.Object {
 		// checked.
 		const string __id = "scanEnable.()I";
 		try {
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 		} finally {
 		}
 	}

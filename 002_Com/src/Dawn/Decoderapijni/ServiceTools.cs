@@ -93,8 +93,7 @@ namespace Com.Dawn.Decoderapijni {
                 try {
                     // Passing null arguments is valid because the Java method takes none; the
                     // boolean result is returned unchanged.
-                    var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
                 } finally {
                 }
             }
@@ -389,8 +388,7 @@ namespace Com.Dawn.Decoderapijni {
                 __args [0] = new JniArgumentValue (native_p0);
                 // The integer is passed by value; only the array argument is shared with Java.
                 __args [1] = new JniArgumentValue (p1);
-                var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
             } finally {
                 // The Java side may have written into the array, so its contents are copied back
                 // into the caller's managed array before the local reference is freed; removing
@@ -436,8 +434,7 @@ namespace Com.Dawn.Decoderapijni {
                 // whether the Java method accepts null is up to the Java side.
                 __args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
                 __args [1] = new JniArgumentValue (native_p1);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                  // Only the string needed a new local reference; the Context handle belongs to its
                  // managed peer and must not be deleted here.
@@ -514,8 +511,7 @@ namespace Com.Dawn.Decoderapijni {
         {
             const string __id = "startScan.()Z";
             try {
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
             } finally {
             }
         }
@@ -610,8 +606,7 @@ namespace Com.Dawn.Decoderapijni {
             try {
                 var __args = stackalloc JniArgumentValue [1];
                 __args [0] = new JniArgumentValue (native_p0);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                  Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
             }
@@ -649,8 +644,7 @@ namespace Com.Dawn.Decoderapijni {
                 __args [0] = new JniArgumentValue (native_p0);
                 __args [1] = new JniArgumentValue (native_p1);
                 __args [2] = new JniArgumentValue ((p2 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-                var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-                return __rm;
+                return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
             } finally {
                  Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
                  Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);

@@ -113,8 +113,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getExpectBrightness", "()I", "GetGetExpectBrightnessHandler")]
 			get {
 				const string __id = "getExpectBrightness.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -154,8 +153,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getFocusDecodeEnable", "()I", "GetGetFocusDecodeEnableHandler")]
 			get {
 				const string __id = "getFocusDecodeEnable.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setFocusDecodeEnable", "(I)V", "GetSetFocusDecodeEnable_IHandler")]
 			set {
@@ -189,8 +187,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getHighlightEnable", "()I", "GetGetHighlightEnableHandler")]
 			get {
 				const string __id = "getHighlightEnable.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -214,8 +211,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getHighlightFrames", "()I", "GetGetHighlightFramesHandler")]
 			get {
 				const string __id = "getHighlightFrames.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -255,8 +251,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getIlluminationEnable", "()I", "GetGetIlluminationEnableHandler")]
 			get {
 				const string __id = "getIlluminationEnable.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 			[Register ("setIlluminationEnable", "(I)V", "GetSetIlluminationEnable_IHandler")]
 			set {
@@ -299,8 +294,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getLightTime", "()I", "GetGetLightTimeHandler")]
 			get {
 				const string __id = "getLightTime.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -324,8 +318,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getMaxExposure", "()I", "GetGetMaxExposureHandler")]
 			get {
 				const string __id = "getMaxExposure.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -349,8 +342,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getMaxGain", "()I", "GetGetMaxGainHandler")]
 			get {
 				const string __id = "getMaxGain.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -374,8 +366,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getMinExposure", "()I", "GetGetMinExposureHandler")]
 			get {
 				const string __id = "getMinExposure.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -399,8 +390,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getMinGain", "()I", "GetGetMinGainHandler")]
 			get {
 				const string __id = "getMinGain.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -424,8 +414,7 @@ namespace Com.Dawn.Decoderapijni {
 			[Register ("getScannerTemperature", "()I", "GetGetScannerTemperatureHandler")]
 			get {
 				const string __id = "getScannerTemperature.()I";
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 			}
 		}
 
@@ -477,8 +466,7 @@ namespace Com.Dawn.Decoderapijni {
 		public virtual unsafe bool Close ()
 		{
 			const string __id = "Close.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate? cb_Deinit;
@@ -501,8 +489,7 @@ namespace Com.Dawn.Decoderapijni {
 		public virtual unsafe bool Deinit ()
 		{
 			const string __id = "Deinit.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate? cb_Open;
@@ -525,8 +512,7 @@ namespace Com.Dawn.Decoderapijni {
 		public virtual unsafe bool Open ()
 		{
 			const string __id = "Open.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate? cb_SDKVersion;
@@ -616,8 +602,7 @@ namespace Com.Dawn.Decoderapijni {
 			string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
 			// String arguments arrive borrowed from Java and are converted to managed strings
 			// before the override runs; the int result goes back unchanged.
-			int __ret = __this.ScanSet (p0, p1, p2);
-			return __ret;
+			return __this.ScanSet (p0, p1, p2);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='ScanSet' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
@@ -635,8 +620,7 @@ namespace Com.Dawn.Decoderapijni {
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
 				__args [2] = new JniArgumentValue (native_p2);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Local references are freed even when the call throws.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -665,8 +649,7 @@ namespace Com.Dawn.Decoderapijni {
 		public virtual unsafe bool StartDecode ()
 		{
 			const string __id = "StartDecode.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		static Delegate? cb_StopDecode;
@@ -689,8 +672,7 @@ namespace Com.Dawn.Decoderapijni {
 		public virtual unsafe bool StopDecode ()
 		{
 			const string __id = "StopDecode.()Z";
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='callBackCodeAttrProp' and count(parameter)=8 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String'] and parameter[7][@type='int'] and parameter[8][@type='java.lang.String']]"
@@ -719,8 +701,7 @@ namespace Com.Dawn.Decoderapijni {
 				// native_p6 and no matching delete in the finally block.
 				__args [6] = new JniArgumentValue (p6);
 				__args [7] = new JniArgumentValue (native_p7);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				// Releases every string local reference even if the static call throws, so
 				// repeated callbacks do not exhaust the local reference table.
@@ -742,8 +723,7 @@ namespace Com.Dawn.Decoderapijni {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
 			__args [1] = new JniArgumentValue (p1);
-			var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-			return __rm;
+			return _members.StaticMethods.InvokeInt32Method (__id, __args);
 		}
 
 		static Delegate? cb_getCodeHelpDoc_Ljava_lang_String_Ljava_lang_String_;
@@ -760,8 +740,7 @@ namespace Com.Dawn.Decoderapijni {
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string? p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.GetCodeHelpDoc (p0, p1);
-			return __ret;
+			return __this.GetCodeHelpDoc (p0, p1);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='getCodeHelpDoc' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
@@ -776,8 +755,7 @@ namespace Com.Dawn.Decoderapijni {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Released in finally so a failed call still frees both local references.
 				JNIEnv.DeleteLocalRef (native_p0);
@@ -863,8 +841,7 @@ namespace Com.Dawn.Decoderapijni {
 				// A null context becomes a Java null; otherwise its existing handle is passed
 				// along.
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// Keeps the context peer reachable until the Java call has returned.
 				GC.KeepAlive (p0);
@@ -901,8 +878,7 @@ namespace Com.Dawn.Decoderapijni {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				// The string reference is freed and the context is kept reachable until the Java
 				// call has returned.
@@ -928,8 +904,7 @@ namespace Com.Dawn.Decoderapijni {
 				__args [2] = new JniArgumentValue (native_p2);
 				__args [3] = new JniArgumentValue (native_p3);
 				__args [4] = new JniArgumentValue (p4);
-				var __rm = _members.StaticMethods.InvokeInt32Method (__id, __args);
-				return __rm;
+				return _members.StaticMethods.InvokeInt32Method (__id, __args);
 			} finally {
 				// The Java side may have written into the array during the call, so its contents
 				// are copied back into the caller's managed array before the local reference is
@@ -1006,8 +981,7 @@ namespace Com.Dawn.Decoderapijni {
 			try {
 				JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Copy-back runs in finally, so the managed array also reflects partial Java
 				// writes when the call throws. The local reference is freed only for a non-null
@@ -1032,8 +1006,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetExpectBrightness_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetExpectBrightness (p0);
-			return __ret;
+			return __this.SetExpectBrightness (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setExpectBrightness' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1043,8 +1016,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setExpectBrightness.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setFocusDecodeCalibration;
@@ -1082,8 +1054,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetHighlightEnable_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetHighlightEnable (p0);
-			return __ret;
+			return __this.SetHighlightEnable (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setHighlightEnable' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1093,8 +1064,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setHighlightEnable.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setHighlightFrames_I;
@@ -1109,8 +1079,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetHighlightFrames_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetHighlightFrames (p0);
-			return __ret;
+			return __this.SetHighlightFrames (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setHighlightFrames' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1120,8 +1089,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setHighlightFrames.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setInterfaceCodeAttrProp_Lcom_dawn_decoderapijni_SoftEngine_InterfaceCodeAttrProp_;
@@ -1173,8 +1141,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetLightTime_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetLightTime (p0);
-			return __ret;
+			return __this.SetLightTime (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setLightTime' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1184,8 +1151,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setLightTime.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setMaxExposure_I;
@@ -1200,8 +1166,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetMaxExposure_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetMaxExposure (p0);
-			return __ret;
+			return __this.SetMaxExposure (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setMaxExposure' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1211,8 +1176,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setMaxExposure.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setMaxGain_I;
@@ -1227,8 +1191,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetMaxGain_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetMaxGain (p0);
-			return __ret;
+			return __this.SetMaxGain (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setMaxGain' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1238,8 +1201,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setMaxGain.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setMinExposure_I;
@@ -1254,8 +1216,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetMinExposure_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetMinExposure (p0);
-			return __ret;
+			return __this.SetMinExposure (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setMinExposure' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1265,8 +1226,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setMinExposure.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setMinGain_I;
@@ -1281,8 +1241,7 @@ namespace Com.Dawn.Decoderapijni {
 		static int n_SetMinGain_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			global::Com.Dawn.Decoderapijni.SoftEngine __this = global::Java.Lang.Object.GetObject<global::Com.Dawn.Decoderapijni.SoftEngine> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.SetMinGain (p0);
-			return __ret;
+			return __this.SetMinGain (p0);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setMinGain' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -1292,8 +1251,7 @@ namespace Com.Dawn.Decoderapijni {
 			const string __id = "setMinGain.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_setMulticodeSeparator_arrayB;
@@ -1437,8 +1395,7 @@ namespace Com.Dawn.Decoderapijni {
 			// The opaque object argument is wrapped as a plain Java.Lang.Object, so an override
 			// must cast it to whatever the control code expects.
 			global::Java.Lang.Object? p2 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p2, JniHandleOwnership.DoNotTransfer);
-			int __ret = __this.SetSoftEngineIOCtrlEx (p0, p1, p2);
-			return __ret;
+			return __this.SetSoftEngineIOCtrlEx (p0, p1, p2);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.dawn.decoderapijni']/class[@name='SoftEngine']/method[@name='setSoftEngineIOCtrlEx' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='java.lang.Object']]"
@@ -1453,8 +1410,7 @@ namespace Com.Dawn.Decoderapijni {
 				// The third argument may be any Java object or null; its meaning depends on the
 				// control code in p0.
 				__args [2] = new JniArgumentValue (p2 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p2).Handle);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				// Keeps the object argument reachable until the call returns.
 				GC.KeepAlive (p2);

@@ -127,8 +127,7 @@ namespace Com.Dorvivex.Deviceapi {
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			// The Java string is copied into a managed string. A null Java reference becomes null.
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DESFire_AddApp (p0, p1, p2);
-			return __ret;
+			return __this.DESFire_AddApp (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -299,8 +298,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DESFire_Auth (p0, p1);
-			return __ret;
+			return __this.DESFire_Auth (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -396,8 +394,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DESFire_ChangeKey (p0, p1);
-			return __ret;
+			return __this.DESFire_ChangeKey (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -438,8 +435,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_ChangeKeySetting_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_ChangeKeySetting (p0);
-			return __ret;
+			return __this.DESFire_ChangeKeySetting (p0);
 		}
 #pragma warning restore 0169
 
@@ -472,8 +468,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_CreditValueFile_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_CreditValueFile (p0, p1);
-			return __ret;
+			return __this.DESFire_CreditValueFile (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -507,8 +502,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_DebitValueFile_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_DebitValueFile (p0, p1);
-			return __ret;
+			return __this.DESFire_DebitValueFile (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -544,8 +538,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DESFire_DelApp (p0);
-			return __ret;
+			return __this.DESFire_DelApp (p0);
 		}
 #pragma warning restore 0169
 
@@ -584,8 +577,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_DelFile_I (IntPtr jnienv, IntPtr native__this, int p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_DelFile (p0);
-			return __ret;
+			return __this.DESFire_DelFile (p0);
 		}
 #pragma warning restore 0169
 
@@ -618,8 +610,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_FormatCard (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_FormatCard ();
-			return __ret;
+			return __this.DESFire_FormatCard ();
 		}
 #pragma warning restore 0169
 
@@ -863,8 +854,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_DESFire_RatsAndPss (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.DESFire_RatsAndPss ();
-			return __ret;
+			return __this.DESFire_RatsAndPss ();
 		}
 #pragma warning restore 0169
 
@@ -969,8 +959,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.DESFire_SelApp (p0);
-			return __ret;
+			return __this.DESFire_SelApp (p0);
 		}
 #pragma warning restore 0169
 
@@ -1096,8 +1085,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_ISO14443A_decrement_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ISO14443A_decrement (p0, p1, p2);
-			return __ret;
+			return __this.ISO14443A_decrement (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -1132,8 +1120,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_ISO14443A_increment_III (IntPtr jnienv, IntPtr native__this, int p0, int p1, int p2)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ISO14443A_increment (p0, p1, p2);
-			return __ret;
+			return __this.ISO14443A_increment (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -1168,8 +1155,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static bool n_ISO14443A_initval_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.ISO14443A_initval (p0, p1);
-			return __ret;
+			return __this.ISO14443A_initval (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -1275,8 +1261,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p2 = Android.Runtime.JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.M1_WriteData (p0, p1, p2);
-			return __ret;
+			return __this.M1_WriteData (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -1320,8 +1305,7 @@ namespace Com.Dorvivex.Deviceapi {
 			// Maps the Java enum to its managed peer. The null-forgiving operator hides a null
 			// from Java, so an override may still receive null.
 			var p2 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A.KeyType> (native_p2, JniHandleOwnership.DoNotTransfer)!;
-			bool __ret = __this.VerifySector (p0, p1, p2);
-			return __ret;
+			return __this.VerifySector (p0, p1, p2);
 		}
 #pragma warning restore 0169
 
@@ -1367,8 +1351,7 @@ namespace Com.Dorvivex.Deviceapi {
 		static int n_GetIntegerSomeBit_II (IntPtr jnienv, IntPtr native__this, int p0, int p1)
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			int __ret = __this.GetIntegerSomeBit (p0, p1);
-			return __ret;
+			return __this.GetIntegerSomeBit (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -1644,8 +1627,7 @@ namespace Com.Dorvivex.Deviceapi {
 		{
 			var __this = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			string? p1 = Android.Runtime.JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Write (p0, p1);
-			return __ret;
+			return __this.Write (p0, p1);
 		}
 #pragma warning restore 0169
 
@@ -1688,8 +1670,7 @@ namespace Com.Dorvivex.Deviceapi {
 			string? p0 = Android.Runtime.JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			var p1 = global::Java.Lang.Object.GetObject<Com.Dorvivex.Deviceapi.RFIDWithISO14443A.KeyType> (native_p1, JniHandleOwnership.DoNotTransfer)!;
 			string? p4 = Android.Runtime.JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.Write (p0, p1, p2, p3, p4);
-			return __ret;
+			return __this.Write (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
 

@@ -314,8 +314,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.ConvertUiiToEPC(p0));
-            return __ret;
+            return JNIEnv.NewString(__this.ConvertUiiToEPC(p0));
         }
 #pragma warning restore 0169
 
@@ -433,8 +432,7 @@ namespace Com.Dorvivex.Deviceapi
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.EraseData(p0, p1, p2, p3));
-            return __ret;
+            return JNIEnv.NewString(__this.EraseData(p0, p1, p2, p3));
         }
 #pragma warning restore 0169
 
@@ -482,8 +480,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.EraseData(p0, p1, p2, p3, p4);
-            return __ret;
+            return __this.EraseData(p0, p1, p2, p3, p4);
         }
 #pragma warning restore 0169
 
@@ -569,8 +566,7 @@ namespace Com.Dorvivex.Deviceapi
             var p2 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.LockModeEnum>(native_p2, JniHandleOwnership.DoNotTransfer);
             var p3 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.LockModeEnum>(native_p3, JniHandleOwnership.DoNotTransfer);
             var p4 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.LockModeEnum>(native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.GenerateLockCode(p0, p1, p2, p3, p4));
-            return __ret;
+            return JNIEnv.NewString(__this.GenerateLockCode(p0, p1, p2, p3, p4));
         }
 #pragma warning restore 0169
 
@@ -744,8 +740,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.KillTag(p0));
-            return __ret;
+            return JNIEnv.NewString(__this.KillTag(p0));
         }
 #pragma warning restore 0169
 
@@ -789,8 +784,7 @@ namespace Com.Dorvivex.Deviceapi
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.KillTag(p0, p1);
-            return __ret;
+            return __this.KillTag(p0, p1);
         }
 #pragma warning restore 0169
 
@@ -831,8 +825,7 @@ namespace Com.Dorvivex.Deviceapi
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.LockMem(p0, p1));
-            return __ret;
+            return JNIEnv.NewString(__this.LockMem(p0, p1));
         }
 #pragma warning restore 0169
 
@@ -874,8 +867,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = JNIEnv.GetString(native_p1, JniHandleOwnership.DoNotTransfer);
             var p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.LockMem(p0, p1, p2);
-            return __ret;
+            return __this.LockMem(p0, p1, p2);
         }
 #pragma warning restore 0169
 
@@ -953,8 +945,7 @@ namespace Com.Dorvivex.Deviceapi
             // The override returns an object rather than a string, so ToLocalJniHandle is used
             // instead of NewString. It produces a new local reference to the SimpleRFIDEntity,
             // which Java owns once the handler returns.
-            IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.ReadData(p0, p1, p2, p3));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle(__this.ReadData(p0, p1, p2, p3));
         }
 #pragma warning restore 0169
 
@@ -998,8 +989,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.ReadData(p0, p1, p2, p3, p4));
-            return __ret;
+            return JNIEnv.NewString(__this.ReadData(p0, p1, p2, p3, p4));
         }
 #pragma warning restore 0169
 
@@ -1042,8 +1032,7 @@ namespace Com.Dorvivex.Deviceapi
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             // As in the ReadData handler, the object result goes back to Java through
             // ToLocalJniHandle rather than NewString.
-            IntPtr __ret = JNIEnv.ToLocalJniHandle(__this.ReadDataWithQT(p0, p1, p2, p3));
-            return __ret;
+            return JNIEnv.ToLocalJniHandle(__this.ReadDataWithQT(p0, p1, p2, p3));
         }
 #pragma warning restore 0169
 
@@ -1083,8 +1072,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.ReadDataWithQT(p0, p1, p2, p3, p4));
-            return __ret;
+            return JNIEnv.NewString(__this.ReadDataWithQT(p0, p1, p2, p3, p4));
         }
 #pragma warning restore 0169
 
@@ -1294,8 +1282,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.SetFilter(p0, p1, p2);
-            return __ret;
+            return __this.SetFilter(p0, p1, p2);
         }
 #pragma warning restore 0169
 
@@ -1339,8 +1326,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p2 = JNIEnv.GetString(native_p2, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.SetFilter(p0, p1, p2);
-            return __ret;
+            return __this.SetFilter(p0, p1, p2);
         }
 #pragma warning restore 0169
 
@@ -1578,8 +1564,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.SingelModeEnum>(native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.SetReadMode(p0);
-            return __ret;
+            return __this.SetReadMode(p0);
         }
 #pragma warning restore 0169
 
@@ -1617,8 +1602,7 @@ namespace Com.Dorvivex.Deviceapi
         {
             var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             var p0 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.SingleModeEnum>(native_p0, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.SetReadMode(p0);
-            return __ret;
+            return __this.SetReadMode(p0);
         }
 #pragma warning restore 0169
 
@@ -1788,8 +1772,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.WriteData(p0, p1, p2, p3, p4));
-            return __ret;
+            return JNIEnv.NewString(__this.WriteData(p0, p1, p2, p3, p4));
         }
 #pragma warning restore 0169
 
@@ -1837,8 +1820,7 @@ namespace Com.Dorvivex.Deviceapi
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
             var p5 = JNIEnv.GetString(native_p5, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.WriteData(p0, p1, p2, p3, p4, p5);
-            return __ret;
+            return __this.WriteData(p0, p1, p2, p3, p4, p5);
         }
 #pragma warning restore 0169
 
@@ -1882,8 +1864,7 @@ namespace Com.Dorvivex.Deviceapi
             var p0 = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
-            IntPtr __ret = JNIEnv.NewString(__this.WriteDataWithQT(p0, p1, p2, p3, p4));
-            return __ret;
+            return JNIEnv.NewString(__this.WriteDataWithQT(p0, p1, p2, p3, p4));
         }
 #pragma warning restore 0169
 
@@ -1926,8 +1907,7 @@ namespace Com.Dorvivex.Deviceapi
             var p1 = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Deviceapi.RFIDWithUHF.BankEnum>(native_p1, JniHandleOwnership.DoNotTransfer);
             var p4 = JNIEnv.GetString(native_p4, JniHandleOwnership.DoNotTransfer);
             var p5 = JNIEnv.GetString(native_p5, JniHandleOwnership.DoNotTransfer);
-            bool __ret = __this.WriteDataWithQT(p0, p1, p2, p3, p4, p5);
-            return __ret;
+            return __this.WriteDataWithQT(p0, p1, p2, p3, p4, p5);
         }
 #pragma warning restore 0169
 

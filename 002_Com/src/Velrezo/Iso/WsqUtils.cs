@@ -99,8 +99,7 @@ public class WsqUtils : global::Java.Lang.Object {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (native_p0);
 			__args [1] = new JniArgumentValue (native_p1);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("compressWSQ.([BLjava/lang/String;)Z", this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("compressWSQ.([BLjava/lang/String;)Z", this, __args);
 		} finally {
 			// Copying back after the call makes any changes Java made to the array visible in p0;
 			// for a null p0 no Java array was made, so there is nothing to copy or free.

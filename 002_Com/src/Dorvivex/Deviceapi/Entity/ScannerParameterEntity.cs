@@ -92,8 +92,7 @@ namespace Com.Dorvivex.Deviceapi.Entity {
 				const string __id = "isReleaseScanKeyOnStopScan.()Z";
 				// The string must match the Java name and JNI signature exactly; the member cache
 				// looks up the method by it, and a mismatch fails only at runtime.
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 			}
 
 			[global::Android.Runtime.Register ("setReleaseScanKeyOnStopScan", "(Z)V", "GetSetReleaseScanKeyOnStopScan_ZHandler")]

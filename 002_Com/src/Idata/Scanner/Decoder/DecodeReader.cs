@@ -228,8 +228,7 @@ namespace Com.Idata.Scanner.Decoder {
             JniArgumentValue* __args = stackalloc JniArgumentValue [2];
             __args [0] = new JniArgumentValue (p0);
             __args [1] = new JniArgumentValue (p1);
-            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
         static Delegate GetOnScanResults_arrayBIIHandler ()
@@ -347,8 +346,7 @@ namespace Com.Idata.Scanner.Decoder {
             JniArgumentValue* __args = stackalloc JniArgumentValue [2];
             __args [0] = new JniArgumentValue (p0);
             __args [1] = new JniArgumentValue (p1);
-            var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-            return __rm;
+            return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
         }
 
         static Delegate GetStartScanningHandler ()

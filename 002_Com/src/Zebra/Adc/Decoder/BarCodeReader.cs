@@ -115,8 +115,7 @@ namespace Com.Zebra.Adc.Decoder
 				__args [0] = new JniArgumentValue (native_p0);
 				__args [1] = new JniArgumentValue (p1);
 				__args [2] = new JniArgumentValue (p2);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 			} finally {
 				// Runs even if the Java call throws, so the string's local reference is always
 				// released.
@@ -191,8 +190,7 @@ namespace Com.Zebra.Adc.Decoder
 			const string __id = "getNumParameter.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='getNumProperty' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -202,8 +200,7 @@ namespace Com.Zebra.Adc.Decoder
 			const string __id = "getNumProperty.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		static Delegate? cb_getParameters;
@@ -504,8 +501,7 @@ namespace Com.Zebra.Adc.Decoder
 			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 			__args [0] = new JniArgumentValue (p0);
 			__args [1] = new JniArgumentValue (p1);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='setParameter' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String']]"
@@ -518,8 +514,7 @@ namespace Com.Zebra.Adc.Decoder
 				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
 				__args [0] = new JniArgumentValue (p0);
 				__args [1] = new JniArgumentValue (native_p1);
-				var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 			} finally {
 				global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -596,8 +591,7 @@ namespace Com.Zebra.Adc.Decoder
 		public unsafe int StartDecode ()
 		{
 			const string __id = "startDecode.()I";
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, null);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='startHandsFreeDecode' and count(parameter)=1 and parameter[1][@type='int']]"
@@ -607,8 +601,7 @@ namespace Com.Zebra.Adc.Decoder
 			const string __id = "startHandsFreeDecode.(I)I";
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			__args [0] = new JniArgumentValue (p0);
-			var __rm = _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
-			return __rm;
+			return _members.InstanceMethods.InvokeNonvirtualInt32Method (__id, this, __args);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.zebra.adc.decoder']/class[@name='BarCodeReader']/method[@name='startPreview' and count(parameter)=0]"
@@ -1970,8 +1963,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getExposureCompensation", "()I", "GetGetExposureCompensationHandler")]
 				get {
 					const string __id = "getExposureCompensation.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setExposureCompensation", "(I)V", "GetSetExposureCompensation_IHandler")]
 				set {
@@ -2003,8 +1995,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getExposureCompensationStep", "()F", "GetGetExposureCompensationStepHandler")]
 				get {
 					const string __id = "getExposureCompensationStep.()F";
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -2082,8 +2073,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getFocalLength", "()F", "GetGetFocalLengthHandler")]
 				get {
 					const string __id = "getFocalLength.()F";
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -2161,8 +2151,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getHorizontalViewAngle", "()F", "GetGetHorizontalViewAngleHandler")]
 				get {
 					const string __id = "getHorizontalViewAngle.()F";
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -2187,8 +2176,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("isSmoothZoomSupported", "()Z", "GetIsSmoothZoomSupportedHandler")]
 				get {
 					const string __id = "isSmoothZoomSupported.()Z";
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				}
 			}
 
@@ -2213,8 +2201,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("isZoomSupported", "()Z", "GetIsZoomSupportedHandler")]
 				get {
 					const string __id = "isZoomSupported.()Z";
-					var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				}
 			}
 
@@ -2253,8 +2240,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getJpegQuality", "()I", "GetGetJpegQualityHandler")]
 				get {
 					const string __id = "getJpegQuality.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setJpegQuality", "(I)V", "GetSetJpegQuality_IHandler")]
 				set {
@@ -2300,8 +2286,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getJpegThumbnailQuality", "()I", "GetGetJpegThumbnailQualityHandler")]
 				get {
 					const string __id = "getJpegThumbnailQuality.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setJpegThumbnailQuality", "(I)V", "GetSetJpegThumbnailQuality_IHandler")]
 				set {
@@ -2333,8 +2318,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getMaxExposureCompensation", "()I", "GetGetMaxExposureCompensationHandler")]
 				get {
 					const string __id = "getMaxExposureCompensation.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -2359,8 +2343,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getMaxZoom", "()I", "GetGetMaxZoomHandler")]
 				get {
 					const string __id = "getMaxZoom.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -2385,8 +2368,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getMinExposureCompensation", "()I", "GetGetMinExposureCompensationHandler")]
 				get {
 					const string __id = "getMinExposureCompensation.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 			}
 
@@ -2425,8 +2407,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getPictureFormat", "()I", "GetGetPictureFormatHandler")]
 				get {
 					const string __id = "getPictureFormat.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setPictureFormat", "(I)V", "GetSetPictureFormat_IHandler")]
 				set {
@@ -2472,8 +2453,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getPreviewFormat", "()I", "GetGetPreviewFormatHandler")]
 				get {
 					const string __id = "getPreviewFormat.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setPreviewFormat", "(I)V", "GetSetPreviewFormat_IHandler")]
 				set {
@@ -2524,8 +2504,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getPreviewFrameRate", "()I", "GetGetPreviewFrameRateHandler")]
 				get {
 					const string __id = "getPreviewFrameRate.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setPreviewFrameRate", "(I)V", "GetSetPreviewFrameRate_IHandler")]
 				set {
@@ -2880,8 +2859,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getVerticalViewAngle", "()F", "GetGetVerticalViewAngleHandler")]
 				get {
 					const string __id = "getVerticalViewAngle.()F";
-					var __rm = _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualSingleMethod (__id, this, null);
 				}
 			}
 
@@ -2973,8 +2951,7 @@ namespace Com.Zebra.Adc.Decoder
 				[Register ("getZoom", "()I", "GetGetZoomHandler")]
 				get {
 					const string __id = "getZoom.()I";
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, null);
 				}
 				[Register ("setZoom", "(I)V", "GetSetZoom_IHandler")]
 				set {
@@ -3164,8 +3141,7 @@ namespace Com.Zebra.Adc.Decoder
 				try {
 					JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 					__args [0] = new JniArgumentValue (native_p0);
-					var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 				} finally {
 					global::Android.Runtime.JNIEnv.DeleteLocalRef (native_p0);
 				}

@@ -49,8 +49,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 				// allocation. The stackalloc is why the method is declared unsafe.
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					// The copy-back must come before DeleteLocalRef, because the handle is no
@@ -102,8 +101,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualInt32Method (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -197,8 +195,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -238,8 +235,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -279,8 +275,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -405,8 +400,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -446,8 +440,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -488,8 +481,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -529,8 +521,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -570,8 +561,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -611,8 +601,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -652,8 +641,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);
@@ -693,8 +681,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			try {
 				var __args = stackalloc JniArgumentValue [1];
 				__args [0] = new JniArgumentValue (native_p0);
-				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-				return __rm;
+				return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
 			} finally {
 				if (p0 != null) {
 					global::Android.Runtime.JNIEnv.CopyArray (native_p0, p0);

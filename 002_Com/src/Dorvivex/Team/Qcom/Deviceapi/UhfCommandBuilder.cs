@@ -50,8 +50,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
 			// The Java array built from the managed result is the callback's return value. Its
 			// local reference is therefore left to the JVM rather than deleted here.
-			var __ret = JNIEnv.NewArray (__this.GetReadSendData (p0, p1, p2, p3, p4, p5, p6, p7));
-			return __ret;
+			return JNIEnv.NewArray (__this.GetReadSendData (p0, p1, p2, p3, p4, p5, p6, p7));
 		}
 #pragma warning restore 0169
 
@@ -108,8 +107,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetReadTagSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetReadTagSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetReadTagSendData ());
 		}
 #pragma warning restore 0169
 
@@ -133,8 +131,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetReaderAwaitSleepTimeSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetReaderAwaitSleepTimeSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetReaderAwaitSleepTimeSendData ());
 		}
 #pragma warning restore 0169
 
@@ -158,8 +155,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetSTM32VersionSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetSTM32VersionSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetSTM32VersionSendData ());
 		}
 #pragma warning restore 0169
 
@@ -183,8 +179,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetScanBarcodeSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetScanBarcodeSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetScanBarcodeSendData ());
 		}
 #pragma warning restore 0169
 
@@ -208,8 +203,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetStartInventoryTagSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetStartInventoryTagSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetStartInventoryTagSendData ());
 		}
 #pragma warning restore 0169
 
@@ -233,8 +227,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetStopInventorySendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetStopInventorySendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetStopInventorySendData ());
 		}
 #pragma warning restore 0169
 
@@ -258,8 +251,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetTagfocusSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetTagfocusSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetTagfocusSendData ());
 		}
 #pragma warning restore 0169
 
@@ -283,8 +275,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetTemperatureSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetTemperatureSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetTemperatureSendData ());
 		}
 #pragma warning restore 0169
 
@@ -308,8 +299,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_GetVersionSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetVersionSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.GetVersionSendData ());
 		}
 #pragma warning restore 0169
 
@@ -343,8 +333,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 			string? p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer)!;
 			string? p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer)!;
 			string? p8 = JNIEnv.GetString (native_p8, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.GetWriteSendData (p0, p1, p2, p3, p4, p5, p6, p7, p8));
-			return __ret;
+			return JNIEnv.NewArray (__this.GetWriteSendData (p0, p1, p2, p3, p4, p5, p6, p7, p8));
 		}
 #pragma warning restore 0169
 
@@ -391,8 +380,7 @@ namespace Com.Dorvivex.Team.Qcom.Deviceapi {
 		static IntPtr n_OpenLedSendData (IntPtr jnienv, IntPtr native__this)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Dorvivex.Team.Qcom.Deviceapi.UhfCommandBuilder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			var __ret = JNIEnv.NewArray (__this.OpenLedSendData ());
-			return __ret;
+			return JNIEnv.NewArray (__this.OpenLedSendData ());
 		}
 #pragma warning restore 0169
 
